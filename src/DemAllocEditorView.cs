@@ -7,10 +7,8 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using LANNOLOR.Amelia.DbEditorCommon.EditorBase;
-using LANNOLOR.Amelia.DbEditorCommon.EditorBinding;
 using LANNOLOR.Amelia.DbEditorCommon.EditorControls;
 using LANNOLOR.Amelia.DbEditorCommon.Forms;
-using LANNOLOR.Amelia.Infrastructure.Components;
 using Microsoft.Practices.CompositeUI.SmartParts;
 using Microsoft.Practices.ObjectBuilder;
 

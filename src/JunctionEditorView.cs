@@ -3,14 +3,12 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using LANNOLOR.Amelia.DataModule.Interface.Services;
-using LANNOLOR.Amelia.DbEditorCommon.Events;
 using LANNOLOR.Amelia.Infrastructure.Interface;
 using Microsoft.Practices.CompositeUI.SmartParts;
 using Microsoft.Practices.ObjectBuilder;
 
 
 using LANNOLOR.Amelia.SharedComponents;
-using LANNOLOR.Amelia.Infrastructure.Interface.Events;
 using LANNOLOR.Amelia.Tools.Interface.Services;
 
 using LANNOLOR.Amelia.DbEditorCommon;

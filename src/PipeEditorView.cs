@@ -1,6 +1,7 @@
 using System;
 using LANNOLOR.Amelia.DbEditorCommon.EditorBase;
 using Microsoft.Practices.CompositeUI.SmartParts;
+using Microsoft.Practices.ObjectBuilder;
 
 namespace LANNOLOR.Amelia.WDEditors
 {

@@ -11,16 +11,11 @@ using LANNOLOR.Chart.TimeSeries;
 
 using LANNOLOR.Amelia.DataModule.Interface.Services;
 using LANNOLOR.Amelia.Infrastructure.Interface.Services;
-using LANNOLOR.Amelia.Infrastructure.Interface.EventBroker;
 
-using LANNOLOR.Amelia.Infrastructure.Interface.EventBroker.Topics;
-using LANNOLOR.Amelia.Infrastructure.Interface.EventBroker.Events;
 
 using LANNOLOR.Amelia.DbEditorCommon.EditorBase;
 using LANNOLOR.Amelia.SharedComponents;
-using LANNOLOR.Amelia.DbEditorCommon.Command;
 using LANNOLOR.Amelia.DbEditorCommon.DataSource;
-using LANNOLOR.Amelia.DbEditorCommon.Validation;
 
 using LANNOLOR.Amelia.WDEditors.PumpEditor;
 using LANNOLOR.Amelia.WDEditors.Properties;

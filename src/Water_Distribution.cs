@@ -1,5 +1,3 @@
-using LANNOLOR.Amelia.SharedComponents.WorkspaceData;
-
 namespace LANNOLOR.Amelia.WDEditors
 {
 	/// <summary>

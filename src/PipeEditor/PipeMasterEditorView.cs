@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTab;
 using System.Collections.Generic;
 using LANNOLOR.Amelia.DbEditorCommon;

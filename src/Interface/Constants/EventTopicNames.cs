@@ -1,0 +1,9 @@
+namespace LANNOLOR.Amelia.WDEditors.Interface.Constants
+{
+    /// <summary>
+    /// Base of the module's EventTopicNames; the names shared with other modules go here.
+    /// </summary>
+    public class EventTopicNames
+    {
+    }
+}

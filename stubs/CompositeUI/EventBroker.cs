@@ -1,0 +1,89 @@
+// Stand-in for the Composite UI Application Block, written for this project from its callers only.
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace Microsoft.Practices.CompositeUI.EventBroker
+{
+    /// <summary>
+    /// Subscribes a public method <c>(object sender, TEventArgs e)</c> of an object built in a
+    /// work item to the named topic of that work item's tree.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Method, AllowMultiple = true)]
+    public sealed class EventSubscriptionAttribute : Attribute
+    {
+        /// <summary>
+        /// Subscribes to the topic on the publisher's thread.
+        /// </summary>
+        public EventSubscriptionAttribute(string topic)
+            : this(topic, ThreadOption.Publisher)
+        {
+        }
+
+        /// <summary>
+        /// Subscribes to the topic on the given thread (this stand-in always calls on the publisher's thread).
+        /// </summary>
+        public EventSubscriptionAttribute(string topic, ThreadOption threadOption)
+        {
+            Topic = topic;
+            ThreadOption = threadOption;
+        }
+
+        /// <summary>
+        /// The topic name.
+        /// </summary>
+        public string Topic { get; }
+
+        /// <summary>
+        /// The thread asked for.
+        /// </summary>
+        public ThreadOption ThreadOption { get; }
+    }
+
+    /// <summary>
+    /// A named event that calls its subscribers when fired.
+    /// </summary>
+    public class EventTopic
+    {
+        private readonly List<(object Subscriber, MethodInfo Method)> _subscriptions = new List<(object Subscriber, MethodInfo Method)>();
+
+        internal EventTopic()
+        {
+        }
+
+        /// <summary>
+        /// Calls, synchronously and in subscription order, every subscriber whose second
+        /// parameter accepts <paramref name="e"/>. Disposed controls are dropped. An exception of
+        /// a subscriber propagates as thrown.
+        /// </summary>
+        public void Fire(object sender, EventArgs e)
+        {
+            foreach ((object Subscriber, MethodInfo Method) subscription in _subscriptions.ToArray())
+            {
+                Control control = subscription.Subscriber as Control;
+                if (control != null && control.IsDisposed)
+                {
+                    _subscriptions.Remove(subscription);
+                    continue;
+                }
+                Type argsType = subscription.Method.GetParameters()[1].ParameterType;
+                bool accepts = e == null ? !argsType.IsValueType : argsType.IsInstanceOfType(e);
+                if (accepts)
+                {
+                    Builder.Invoke(subscription.Method, subscription.Subscriber, new[] { sender, e });
+                }
+            }
+        }
+
+        internal void AddSubscription(object subscriber, MethodInfo method)
+        {
+            if (method.GetParameters().Length != 2)
+            {
+                throw new InvalidOperationException(string.Format(
+                    "Subscriber '{0}.{1}' must take (object sender, EventArgs e).", method.DeclaringType, method.Name));
+            }
+            _subscriptions.Add((subscriber, method));
+        }
+    }
+}
