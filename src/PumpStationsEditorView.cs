@@ -64,7 +64,8 @@ namespace LANNOLOR.Amelia.WDEditors
         {
             // The presenter must be ready before InitControls binds the controls to its tables.
             _presenter.OnViewReady();
-            dataGridViewPumps.Columns[0].Width = 0;
+            // A column is no narrower than its MinimumWidth; a smaller width throws.
+            dataGridViewPumps.Columns[0].Width = dataGridViewPumps.Columns[0].MinimumWidth;
             InitControls();
             base.OnLoad(e);
         }

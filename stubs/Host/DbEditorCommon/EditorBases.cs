@@ -92,10 +92,14 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorBase
             DataProvider = first;
         }
 
+        /// <summary>
+        /// Once loaded, the editor's grid shows its rows, and the bound controls the current row.
+        /// </summary>
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
             Loaded = true;
+            Grid?.RefreshGrid();
         }
 
         public virtual ISmartPartInfo GetSmartPartInfo(Type smartPartInfoType)

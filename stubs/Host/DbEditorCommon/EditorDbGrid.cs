@@ -18,6 +18,7 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
         private readonly DataGridView _grid = new DataGridView();
         private EditorDataProvider _dataProvider;
         private bool _filling;
+        private bool _shown;
 
         public EditorDbGrid()
         {
@@ -48,7 +49,8 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
                 _dataProvider = value;
                 if (_dataProvider != null)
                     _dataProvider.MuidsReloaded += OnMuidsReloaded;
-                RefreshGrid();
+                if (_shown)
+                    RefreshGrid();
             }
         }
 
@@ -103,14 +105,17 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
 
         private void OnMuidsReloaded(object sender, EventArgs e)
         {
-            RefreshGrid();
+            if (_shown)
+                RefreshGrid();
         }
 
         /// <summary>
         /// Fills the grid from the provider again, keeping the current row where it still exists.
+        /// Until it is first called (when its editor is loaded), the grid stays empty.
         /// </summary>
         public void RefreshGrid()
         {
+            _shown = true;
             string current = _dataProvider == null ? null : _dataProvider.CurrentMuid;
             int currentIndex = -1;
             _filling = true;
