@@ -158,7 +158,8 @@ namespace LANNOLOR.Amelia.WDEditors
 
 
 		/// <summary>
-		/// Iterates over all DemAlloc entries and groups their MUIDs by the junction they are connected to.
+		/// Iterates over all DemAlloc entries and groups their MUIDs by the junction they are connected to,
+		/// recording each junction's demand category (that of its last entry).
 		/// </summary>
 		public void ClassifyDemAllocIds(IMUTable demAllocTable, Dictionary<string, List<String>> junID2MuidDict, Dictionary<string, string> junId2Category)
 		{
@@ -177,6 +178,7 @@ namespace LANNOLOR.Amelia.WDEditors
 					{
 						junID2MuidDict.Add(junctionId, new List<string>() { muid });
 					}
+					junId2Category[junctionId] = demAllocTable.GetString(muid, "Dem_category");
 				}
 			}
 		}
@@ -226,9 +228,9 @@ namespace LANNOLOR.Amelia.WDEditors
 			{
 				string juncId = mDemandTable.GetString(mDemId, "JunctionID");
 				String dmdCategory = mDemandTable.GetString(mDemId, "Category");
-				if (junc2CategoryDict.ContainsKey(mDemId))
+				if (juncId != null && junc2CategoryDict.ContainsKey(juncId))
 				{
-					string junAllCategory = junc2CategoryDict[mDemId];
+					string junAllCategory = junc2CategoryDict[juncId];
 					if (useCategory)
 					{
 						if (junAllCategory != dmdCategory)

@@ -27,7 +27,7 @@ namespace LANNOLOR.Amelia.WDEditors
             MuTable = DataTables["mw_Pipe"];
             // The control table shown in the second grid is filtered on this field to show the
             // control rules for the current pipe.
-            SecondGridFilterField = "JunctionID";
+            SecondGridFilterField = "PipeID";
             SecondMuTable = DataTables["mw_Control"];
         }
 
