@@ -1,4 +1,6 @@
+using System;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using LANNOLOR.Amelia.DataModule.Interface.Services;
 using LANNOLOR.Amelia.DbEditorCommon.EditorBase;
@@ -29,6 +31,20 @@ namespace LANNOLOR.Amelia.WDEditors.Tests
         public DataTableContainer Tables { get; private set; }
         public IWdEditorAccessor Accessor { get; private set; }
         public StringWriter Log { get; private set; }
+
+        /// <summary>
+        /// A private field of an object (of its class or a base class).
+        /// </summary>
+        public static T Field<T>(object target, string name)
+        {
+            for (System.Type type = target.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (field != null)
+                    return (T)field.GetValue(target);
+            }
+            throw new MissingFieldException(target.GetType().Name, name);
+        }
 
         public T Open<T>(string viewName) where T : DBEditorBase
         {

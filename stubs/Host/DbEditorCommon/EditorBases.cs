@@ -150,11 +150,12 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorBase
         }
 
         /// <summary>
-        /// The grid's current row changed: the bound controls show it, then the editor's hooks run.
+        /// The grid's current row changed: the bound controls show it, the key's first, then the
+        /// editor's hooks run.
         /// </summary>
         protected void GridCurrentRowChanged(DataRow currentRow)
         {
-            foreach (IEditorControl control in _boundControls)
+            foreach (IEditorControl control in _boundControls.OrderBy(c => c.BindTableField == "MUID" ? 0 : 1).ToList())
                 control.ShowValue();
             if (currentRow == null)
                 OnClearViewData();

@@ -82,7 +82,7 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
         /// <summary>Writes an edit made by the user to the current row.</summary>
         public void Write(string field, object value)
         {
-            if (Showing || Grid == null || Grid.CurrentRow == null || string.IsNullOrEmpty(field))
+            if (Showing || Grid == null || Grid.Showing || Grid.CurrentRow == null || string.IsNullOrEmpty(field))
                 return;
             string muid = Convert.ToString(Grid.CurrentRow["MUID"]);
             if (Read(field) != Convert.ToString(value, CultureInfo.InvariantCulture))

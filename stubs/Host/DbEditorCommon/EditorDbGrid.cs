@@ -97,10 +97,21 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
             get { return _dataProvider == null ? null : _dataProvider.CurrentRow; }
         }
 
+        /// <summary>True while the current row is being shown: no control writes then.</summary>
+        public bool Showing { get; private set; }
+
         private void SetCurrent(int index)
         {
             _dataProvider.CurrentIndex = index;
-            CurrentRowChanged?.Invoke(_dataProvider.CurrentRow);
+            Showing = true;
+            try
+            {
+                CurrentRowChanged?.Invoke(_dataProvider.CurrentRow);
+            }
+            finally
+            {
+                Showing = false;
+            }
         }
 
         private void OnMuidsReloaded(object sender, EventArgs e)

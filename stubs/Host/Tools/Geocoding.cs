@@ -81,8 +81,8 @@ namespace LANNOLOR.Amelia.Tools.Interface.Services
         {
             if (junction == null && pipe == null)
                 return;
-            points.SetValue(muid, "JunctionID", junction);
-            points.SetValue(muid, "PipeID", pipe);
+            points.SetValue(muid, "JunctionID", junction ?? string.Empty);
+            points.SetValue(muid, "PipeID", pipe ?? string.Empty);
             points.SetValue(muid, "ConnectionTypeNo", junction != null ? 1 : 2);
         }
 
