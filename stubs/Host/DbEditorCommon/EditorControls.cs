@@ -28,7 +28,7 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
 
     /// <summary>
     /// The binding of one editor control: reads the bound field of the grid's current row and
-    /// writes an edit back to the table.
+    /// writes an edit back to the table, before the control's own change event is raised.
     /// </summary>
     public class EditorBinding
     {
@@ -118,8 +118,8 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
 
         protected override void OnTextChanged(EventArgs e)
         {
-            base.OnTextChanged(e);
             _binding.Write(BindTableField, Text.Length == 0 ? null : Text);
+            base.OnTextChanged(e);
         }
     }
 
@@ -182,9 +182,9 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
 
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
-            base.OnSelectedIndexChanged(e);
             if (SelectedValue != null)
                 _binding.Write(BindTableField, SelectedValue);
+            base.OnSelectedIndexChanged(e);
         }
     }
 
@@ -220,8 +220,8 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
 
         protected override void OnCheckedChanged(EventArgs e)
         {
-            base.OnCheckedChanged(e);
             _binding.Write(BindTableField, Checked ? CheckValue : UnCheckValue);
+            base.OnCheckedChanged(e);
         }
     }
 
@@ -255,9 +255,9 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
 
         protected override void OnCheckedChanged(EventArgs e)
         {
-            base.OnCheckedChanged(e);
             if (Checked)
                 _binding.Write(BindTableField, CheckValue);
+            base.OnCheckedChanged(e);
         }
     }
 
@@ -301,8 +301,8 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
 
         protected override void OnValueChanged(EventArgs e)
         {
-            base.OnValueChanged(e);
             _binding.Write(BindTableField, Checked ? Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture) : null);
+            base.OnValueChanged(e);
         }
     }
 
