@@ -201,6 +201,19 @@ namespace DevExpress.XtraTab
             }
         }
 
+        /// <summary>
+        /// When the selected page is removed, the first page left is shown.
+        /// </summary>
+        protected override void OnControlRemoved(ControlEventArgs e)
+        {
+            base.OnControlRemoved(e);
+            if (TabCount > 0 && (SelectedTab == null || SelectedTab == e.Control || !SelectedTab.Visible))
+            {
+                SelectedIndex = -1;
+                SelectedIndex = 0;
+            }
+        }
+
         /// <inheritdoc />
         protected override void OnSelecting(TabControlCancelEventArgs e)
         {

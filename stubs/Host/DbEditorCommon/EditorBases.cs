@@ -314,8 +314,8 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorBase
             btnInsert.Text = "Insert";
             btnDelete.Text = "Delete";
             btnInsert.Size = btnDelete.Size = new Size(75, 23);
-            btnInsert.Location = new Point(200, 20);
-            btnDelete.Location = new Point(200, 50);
+            btnInsert.Location = new Point(460, 29);
+            btnDelete.Location = new Point(460, 63);
             btnInsert.Click += (s, e) => InsertRow();
             btnDelete.Click += (s, e) => DeleteRow();
             _editorDbGrid.Dock = DockStyle.Fill;
