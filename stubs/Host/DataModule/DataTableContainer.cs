@@ -145,11 +145,6 @@ namespace LANNOLOR.Amelia.DataModule.Interface.Services
             }
         }
 
-        public IEnumerable<MUTable> Tables
-        {
-            get { return _tables.Values; }
-        }
-
         public MUModelOption ActiveModel { get; set; }
 
         public IDataSource DataSource

@@ -58,12 +58,6 @@ namespace LANNOLOR.Amelia.DbEditorCommon.Forms
             AcceptButton = ok;
         }
 
-        /// <summary>The IDs offered.</summary>
-        public IEnumerable<string> IDs
-        {
-            get { return _list.Items.Cast<string>(); }
-        }
-
         public string SelectedID
         {
             get { return _list.SelectedItem as string; }
@@ -156,9 +150,6 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
         /// <summary>The picker waiting for a map pick, or null.</summary>
         public static EditorButtonFeaturePicker ActivePicker { get; private set; }
 
-        public object EditorShell { get; private set; }
-        public WorkItem WorkItem { get; private set; }
-
         public void Initialize(object editorShell, WorkItem workItem, TextBox target, IMUTable table)
         {
             Initialize(editorShell, workItem, target, new[] { table });
@@ -166,8 +157,6 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
 
         public void Initialize(object editorShell, WorkItem workItem, TextBox target, IMUTable[] tables)
         {
-            EditorShell = editorShell;
-            WorkItem = workItem;
             _target = target;
             _tables = tables;
         }
@@ -207,14 +196,11 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
             Others
         }
 
-        public SchemaType Type { get; private set; }
-
         /// <summary>What is drawn now: nothing, a node, a pipe or a structure.</summary>
         public string Drawn { get; private set; }
 
         public void InitSchema(SchemaType type)
         {
-            Type = type;
             ClearSchema();
         }
 
