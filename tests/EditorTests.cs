@@ -165,8 +165,11 @@ namespace LANNOLOR.Amelia.WDEditors.Tests
             Select(master, "V1");
             Assert.Equal("30", Field<EditorTextBox>(master, "txtSetting").Text);
             Assert.False(Field<EditorTextBox>(master, "txtCurveId").Enabled);
+            NetworkElementSchema sketch = Field<NetworkElementSchema>(master, "networkElementSchema");
+            sketch.ClearSchema();
             Field<EditorTextBox>(master, "txtSetting").Text = "35";
             Assert.Equal("35", host.Tables["mw_Valve"].GetString("V1", "Setting"));
+            Assert.Equal("Structure", sketch.Drawn);
 
             Field<EditorComboBox>(master, "cmbType").SelectedIndex = 5;
             Assert.Equal("5", host.Tables["mw_Valve"].GetString("V1", "TypeNo"));
