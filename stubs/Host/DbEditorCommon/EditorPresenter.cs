@@ -89,7 +89,10 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorBase
             ReloadMuids();
         }
 
-        /// <summary>The master's current value the detail rows share, or null.</summary>
+        /// <summary>
+        /// The master's current value the detail rows share, or null. A master field the master's
+        /// table lacks (the junction presenter names "ID") stands for its key, the MUID.
+        /// </summary>
         public string FilterValue
         {
             get
