@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Linq;
 using System.Windows.Forms;
+using LANNOLOR.Amelia.SharedComponents;
 using LANNOLOR.Generic.MikeZero.DFS;
 
 namespace LANNOLOR.Chart.TimeSeries
@@ -155,7 +156,7 @@ namespace LANNOLOR.Chart.TimeSeries
             // Points are placed inside the axes by the marker's size, so markers at the ends show whole.
             RectangleF inner = RectangleF.FromLTRB(plot.Left + MarkerRadius + 1, plot.Top + MarkerRadius + 1, plot.Right - MarkerRadius - 1, plot.Bottom - MarkerRadius - 1);
             double xSpan = xMax > xMin ? xMax - xMin : 1, ySpan = yMax > yMin ? yMax - yMin : 1;
-            Func<PointD, PointF> toScreen = p => new PointF(
+            Func<Point2D, PointF> toScreen = p => new PointF(
                 (float)(inner.Left + (xMax > xMin ? (p.X - xMin) / xSpan : 0.5) * inner.Width),
                 (float)(inner.Bottom - (yMax > yMin ? (p.Y - yMin) / ySpan : 0.5) * inner.Height));
             foreach (PlottedSeries series in Chart.Series)
@@ -227,7 +228,7 @@ namespace LANNOLOR.Chart.TimeSeries
             }
         }
 
-        private static IEnumerable<PointD> Points(TimeSeriesData data)
+        private static IEnumerable<Point2D> Points(TimeSeriesData data)
         {
             int count = Math.Min(data.XValues.Length, data.YValues.Length);
             for (int i = 0; i < count; i++)
@@ -235,7 +236,7 @@ namespace LANNOLOR.Chart.TimeSeries
                 double x = data.XValues[i], y = data.YValues[i];
                 if (!double.IsNaN(x) && !double.IsInfinity(x) && !double.IsNaN(y) && !double.IsInfinity(y))
                 {
-                    yield return new PointD(x, y);
+                    yield return new Point2D(x, y);
                 }
             }
         }
@@ -248,19 +249,6 @@ namespace LANNOLOR.Chart.TimeSeries
         private static string FormatY(double value)
         {
             return value.ToString("0.###");
-        }
-
-        private struct PointD
-        {
-            public PointD(double x, double y)
-            {
-                X = x;
-                Y = y;
-            }
-
-            public double X { get; }
-
-            public double Y { get; }
         }
     }
 }

@@ -183,13 +183,19 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorBase
             OnGridEmpty(empty);
         }
 
+        /// <summary>Whether the editor's own grid shows the rows of the table.</summary>
+        private bool ShowsTable(string tableName)
+        {
+            return Grid != null && DataProvider != null && DataProvider.MuTable.TableName == tableName;
+        }
+
         /// <summary>
         /// The table's rows were inserted, changed or deleted: editors showing the table read
         /// their rows again.
         /// </summary>
         public virtual void SyncTable(string tableName, DbAction action, string[] muids)
         {
-            if (Grid == null || DataProvider == null || DataProvider.MuTable.TableName != tableName)
+            if (!ShowsTable(tableName))
                 return;
             DataProvider.ReloadMuids();
             if (Grid.CurrentRow != null)
@@ -201,7 +207,7 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorBase
         /// </summary>
         public virtual void ViewOperation(DbViewOpEventArgs args)
         {
-            if (Grid == null || DataProvider == null || DataProvider.MuTable.TableName != args.TableName)
+            if (!ShowsTable(args.TableName))
                 return;
             if (args.Operation == DbViewOperation.Refresh)
                 DataProvider.ReloadMuids();
@@ -214,7 +220,7 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorBase
         /// </summary>
         public virtual void ValidationSync(string tableName)
         {
-            if (Grid != null && DataProvider != null && DataProvider.MuTable.TableName == tableName)
+            if (ShowsTable(tableName))
                 Grid.RefreshGrid();
         }
 
@@ -224,7 +230,7 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorBase
         /// </summary>
         public virtual void AddUserDefinedColumnUI(UserDefinedColumnData columnData)
         {
-            if (Grid == null || DataProvider == null || DataProvider.MuTable.TableName != columnData.TableName)
+            if (!ShowsTable(columnData.TableName))
                 return;
             FlowLayoutPanel panel = UserDefinedColumnsPanel;
             Label label = new Label { Text = columnData.DisplayName ?? columnData.ColumnName, AutoSize = true };
