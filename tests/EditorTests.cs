@@ -155,6 +155,35 @@ namespace LANNOLOR.Amelia.WDEditors.Tests
         }
 
         [Fact]
+        public void PumpRegulationPageInsertsAndDeletesTheControlRulesOfThePump()
+        {
+            var host = new TestHost();
+            var form = new LANNOLOR.Amelia.WDEditors.Example.MainForm(host.Root);
+            form.Show();
+            LANNOLOR.Amelia.WDEditors.Example.ExampleHost.OpenEditor(host.Root, "PumpEditorView");
+            Application.DoEvents();
+            var view = (PumpEditorView)form.Workspace.SelectedTab.Controls[0];
+            Select(view.MasterEditor, "PU1");
+            ShowPage(view.MasterEditor, "tabPageRegulation");
+
+            DBEditorBase second = view.SecondEditor;
+            Button insert = Field<Button>(second, "btnInsert");
+            for (Control control = insert; control != null; control = control.Parent)
+                Assert.True(control.Visible, control.Name + " is hidden");
+            insert.PerformClick();
+            Application.DoEvents();
+            string[] rules = Muids(second);
+            Assert.Equal(3, rules.Length);
+            Assert.Equal("PU1", host.Tables["mw_Control"].GetString(rules[2], "PipeID"));
+
+            Assert.Equal(rules[2], second.Grid.CurrentRow["MUID"]);
+            Field<Button>(second, "btnDelete").PerformClick();
+            Application.DoEvents();
+            Assert.Equal(new[] { "C1", "C2" }, Muids(second));
+            form.Dispose();
+        }
+
+        [Fact]
         public void ValveEditorEnablesCurveInputsByTypeAndPlotsTheControlRules()
         {
             var host = new TestHost();

@@ -152,6 +152,14 @@ namespace DevExpress.XtraTab
         }
 
         /// <summary>
+        /// The room of a page: the whole control when the headers are hidden.
+        /// </summary>
+        public override Rectangle DisplayRectangle
+        {
+            get { return _showTabHeader == DefaultBoolean.False ? ClientRectangle : base.DisplayRectangle; }
+        }
+
+        /// <summary>
         /// The selected page. A page that is not (yet) in <c>TabPages</c> is selected as soon as
         /// it is added; a disabled page is not selected.
         /// </summary>

@@ -281,7 +281,8 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorBase
     }
 
     /// <summary>
-    /// An editor with a grid: input above (the ID group, then the rest), the grid below.
+    /// An editor with a grid: input above (the ID group with Insert and Delete beside it, then the
+    /// rest), the grid below. The parts stand where the views' designer code expects them.
     /// </summary>
     public class NotifyingEditorBase : DBEditorBase
     {
@@ -309,27 +310,31 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorBase
             splitContainerTopBottom.Orientation = Orientation.Horizontal;
             splitContainerInput.Dock = DockStyle.Fill;
             splitContainerInput.Orientation = Orientation.Horizontal;
-            groupBoxID.Dock = DockStyle.Fill;
+            splitContainerInput.FixedPanel = FixedPanel.Panel1;
+            splitContainerInput.Size = new Size(700, 400);
+            splitContainerInput.SplitterDistance = 117;
+            groupBoxID.Location = new Point(12, 8);
+            groupBoxID.Size = new Size(440, 90);
             groupBoxID.Text = "Identification";
             labelID.Text = "ID";
             labelID.AutoSize = true;
-            labelID.Location = new Point(8, 24);
+            labelID.Location = new Point(20, 15);
             textBoxID.BindTableField = "MUID";
-            textBoxID.Location = new Point(40, 21);
+            textBoxID.Location = new Point(20, 33);
             textBoxID.Size = new Size(150, 20);
             btnInsert.Text = "Insert";
             btnDelete.Text = "Delete";
             btnInsert.Size = btnDelete.Size = new Size(75, 23);
-            btnInsert.Location = new Point(460, 29);
-            btnDelete.Location = new Point(460, 63);
+            btnInsert.Location = new Point(463, 29);
+            btnDelete.Location = new Point(463, 63);
             btnInsert.Click += (s, e) => InsertRow();
             btnDelete.Click += (s, e) => DeleteRow();
             _editorDbGrid.Dock = DockStyle.Fill;
             _editorDbGrid.CurrentRowChanged += GridCurrentRowChanged;
             _editorDbGrid.GridEmpty += RaiseGridEmpty;
 
-            groupBoxID.Controls.AddRange(new Control[] { labelID, textBoxID, btnInsert, btnDelete });
-            splitContainerInput.Panel1.Controls.Add(groupBoxID);
+            groupBoxID.Controls.AddRange(new Control[] { labelID, textBoxID });
+            splitContainerInput.Panel1.Controls.AddRange(new Control[] { groupBoxID, btnInsert, btnDelete });
             splitContainerTopBottom.Panel1.Controls.Add(splitContainerInput);
             splitContainerTopBottom.Panel2.Controls.Add(_editorDbGrid);
             splitContainerLeftRight.Panel1.Controls.Add(splitContainerTopBottom);
@@ -477,6 +482,8 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorBase
             btnToNode = new EditorButtonIDsBrowser { Location = new Point(172, 75), Size = new Size(26, 22) };
             btnPickToNode = new EditorButtonFeaturePicker { Location = new Point(200, 75), Size = new Size(40, 22) };
             groupBoxID.Controls.AddRange(new Control[] { labelFromNode, textBoxFromNode, btnFromNode, btnPickFromNode, labelToNode, textBoxToNode, btnToNode, btnPickToNode });
+            groupBoxID.Size = new Size(440, 116);
+            splitContainerInput.SplitterDistance = 147;
         }
 
         protected override void OnLoad(EventArgs e)
