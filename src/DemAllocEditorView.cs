@@ -202,6 +202,8 @@ namespace LANNOLOR.Amelia.WDEditors
             BindEditorControls(tabPageGeocode);
             BindEditorControls(tabPageAggregation);
             BindConnectionIDControl();
+            btnDemPatIDsBrowser.Setup(txtDemandPattern, DataProvider.MuTables["ms_DPPattern"]);
+            btnToNodeByPIPicker.Initialize(this, WorkItem, txtToNodeByPI, DataProvider.MuTables["mw_Pipe"]);
             var pipeColumns = _presenter.GetTableColumnNames("mw_Pipe");
             var itemColumns = _presenter.GetTableColumnNames("mw_DemAlloc");
             cmbPipePara.Items.Clear();

@@ -142,6 +142,9 @@ namespace LANNOLOR.Amelia.WDEditors
 			{
 				dblDemand = demAllocTable.GetDouble(muid, demandField);
 				sPipeID = demAllocTable.GetString(muid, "PipeID");
+				// Rows without a pipe add to no pipe.
+				if (String.IsNullOrEmpty(sPipeID))
+					continue;
 				// Rows that share a PipeID accumulate into one entry.
 				if (pipeDemandMap.ContainsKey(sPipeID))
 				{

@@ -47,9 +47,6 @@ namespace LANNOLOR.Amelia.WDEditors
 
         private void InitializeControls()
         {
-            // Collapses the first panel to zero width at run time, overriding the designer's value
-            // of 700.
-            this.doubleGridSplitContainer.SplitterDistance = 0;
         }
 
         #region Windows Form Designer generated code

@@ -1,7 +1,11 @@
+using System;
 using System.Linq;
 using DevExpress.XtraTab;
 using System.Windows.Forms;
 using LANNOLOR.Amelia.DataModule.Interface.Services;
+using LANNOLOR.Amelia.DbEditorCommon.EditorControls;
+using LANNOLOR.Amelia.DbEditorCommon.Forms;
+using LANNOLOR.Amelia.Infrastructure.Interface;
 using Xunit;
 
 namespace LANNOLOR.Amelia.WDEditors.Tests
@@ -68,6 +72,41 @@ namespace LANNOLOR.Amelia.WDEditors.Tests
             Assert.Equal(new[] { "", "P1", "P2", "" }, Connections("PipeID"));
             Assert.Equal(new[] { "J1", "", "", "" }, Connections("JunctionID"));
             Assert.Equal("2", Points.GetString("A3", "ConnectionTypeNo"));
+        }
+
+        [Fact]
+        public void ConsumerPatternIsBrowsedAndTheTargetPipeIsPickedOnTheMap()
+        {
+            Func<IMUTable[], IDSelectionForm> hostDialog = EditorButtonIDsBrowser.CreateSelectionForm;
+            try
+            {
+                EditorButtonIDsBrowser.CreateSelectionForm = tables => new EditorTests.AnsweringSelectionForm(tables, "PAT2");
+                Control<Button>("btnDemPatIDsBrowser").PerformClick();
+            }
+            finally
+            {
+                EditorButtonIDsBrowser.CreateSelectionForm = hostDialog;
+            }
+            Assert.Equal("PAT2", Control<TextBox>("txtDemandPattern").Text);
+            Assert.Equal("PAT2", Points.GetString("A1", "Pattern"));
+
+            Show("tabPageGeocode");
+            Control<RadioButton>("rdToNodeByPI").Checked = true;
+            Control<Button>("btnToNodeByPIPicker").PerformClick();
+            _host.Root.EventTopics["MapNodePickedup"].Fire(null, new EventArgs<string>("P3"));
+            Assert.Equal("P3", Control<TextBox>("txtToNodeByPI").Text);
+        }
+
+        [Fact]
+        public void AggregationToPipeCoefficientsPassesOverConsumersWithoutAPipe()
+        {
+            Control<Button>("btnInsert").PerformClick();
+            Show("tabPageAggregation");
+            Control<RadioButton>("rbAggreToPipeDemCoeff").Checked = true;
+
+            Control<Button>("btnAggreCompute").PerformClick();
+
+            Assert.Equal(0.4, _host.Tables["mw_Pipe"].GetDouble("P1", "Coeff1").Value, 9);
         }
 
         [Fact]

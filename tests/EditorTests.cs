@@ -262,9 +262,18 @@ namespace LANNOLOR.Amelia.WDEditors.Tests
             DBEditorBase master = view.MasterEditor;
             AssertRows(host, "mw_ppattern", master);
             Assert.Equal(new[] { "PAT1", "PAT2" }, Muids(master));
+            Assert.True(master.Width > 300, "the pattern list is squeezed");
 
             Select(master, "PAT2");
             Assert.Equal("PAT2", master.Grid.CurrentRow["MUID"]);
+
+            // A pattern inserted through the container reaches the open editor.
+            MUTable patterns = host.Tables["mw_ppattern"];
+            IMUData pattern = patterns.CreateRowData();
+            patterns.Insert(pattern);
+            Application.DoEvents();
+            Assert.Equal(new[] { "PAT1", "PAT2", pattern.MUID }, Muids(master));
+            Assert.DoesNotContain("Missing WD editor view name", host.Log.ToString());
         }
 
         [Fact]
@@ -347,7 +356,7 @@ namespace LANNOLOR.Amelia.WDEditors.Tests
         /// <summary>
         /// The ID dialog of the host, answering itself with the given ID once shown.
         /// </summary>
-        private class AnsweringSelectionForm : IDSelectionForm
+        internal class AnsweringSelectionForm : IDSelectionForm
         {
             private readonly string _answer;
 

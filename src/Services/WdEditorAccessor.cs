@@ -62,6 +62,8 @@ namespace LANNOLOR.Amelia.WDEditors.Services
                     return new string[] { "ValveEditorView" };
                 case "mw_DemAlloc":
                     return new string[] {"DemAllocEditorView"};
+                case "mw_ppattern":
+                    return new string[] { "PatternEditorView" };
 
                 //control table names (mapping to multiple editor views):
                 case "mw_Control":
