@@ -440,7 +440,7 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorBase
             label.AutoSize = true;
             label.Location = new Point(8, 13 + line * 27);
             box.Location = new Point(100, 10 + line * 27);
-            box.Size = new Size(200, 20);
+            box.Size = new Size(140, 20);
             ((IEditorControl)box).BindTableField = field;
             tabPageDescription.Controls.Add(label);
             tabPageDescription.Controls.Add(box);
