@@ -34,19 +34,9 @@ namespace LANNOLOR.Amelia.WDEditors
 
         protected override void OnLoad(EventArgs e)
         {
-            // The presenter is told the view is ready on every load, while control setup runs only
-            // on the first load.
+            // The presenter is told the view is ready on every load.
             _presenter.OnViewReady();
-            if (!Loaded)
-            {
-                InitializeControls();
-            }
-             
             base.OnLoad(e);
-        }
-
-        private void InitializeControls()
-        {
         }
 
         #region Windows Form Designer generated code

@@ -1,10 +1,7 @@
-using System;
 using System.Linq;
 using DevExpress.XtraTab;
 using System.Windows.Forms;
 using LANNOLOR.Amelia.DataModule.Interface.Services;
-using LANNOLOR.Amelia.DbEditorCommon.EditorControls;
-using LANNOLOR.Amelia.DbEditorCommon.Forms;
 using LANNOLOR.Amelia.Infrastructure.Interface;
 using Xunit;
 
@@ -77,16 +74,7 @@ namespace LANNOLOR.Amelia.WDEditors.Tests
         [Fact]
         public void ConsumerPatternIsBrowsedAndTheTargetPipeIsPickedOnTheMap()
         {
-            Func<IMUTable[], IDSelectionForm> hostDialog = EditorButtonIDsBrowser.CreateSelectionForm;
-            try
-            {
-                EditorButtonIDsBrowser.CreateSelectionForm = tables => new EditorTests.AnsweringSelectionForm(tables, "PAT2");
-                Control<Button>("btnDemPatIDsBrowser").PerformClick();
-            }
-            finally
-            {
-                EditorButtonIDsBrowser.CreateSelectionForm = hostDialog;
-            }
+            TestHost.ClickAnswering(Control<Button>("btnDemPatIDsBrowser"), "PAT2");
             Assert.Equal("PAT2", Control<TextBox>("txtDemandPattern").Text);
             Assert.Equal("PAT2", Points.GetString("A1", "Pattern"));
 

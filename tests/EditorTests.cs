@@ -230,23 +230,13 @@ namespace LANNOLOR.Amelia.WDEditors.Tests
             Field<EditorTextBox>(view, "txtDemand").Text = "0.25";
             Assert.Equal("0.25", host.Tables["mw_MDemand"].GetString("D3", "Demand"));
 
-            Func<IMUTable[], IDSelectionForm> hostDialog = EditorButtonIDsBrowser.CreateSelectionForm;
-            try
-            {
-                EditorButtonIDsBrowser.CreateSelectionForm = tables => new AnsweringSelectionForm(tables, "J3");
-                Field<EditorButtonIDsBrowser>(view, "btnJunctionIDsBrowser").PerformClick();
-                Assert.Equal("J3", junction.Text);
-                Assert.Equal("J3", host.Tables["mw_MDemand"].GetString("D3", "JunctionID"));
+            ClickAnswering(Field<EditorButtonIDsBrowser>(view, "btnJunctionIDsBrowser"), "J3");
+            Assert.Equal("J3", junction.Text);
+            Assert.Equal("J3", host.Tables["mw_MDemand"].GetString("D3", "JunctionID"));
 
-                EditorButtonIDsBrowser.CreateSelectionForm = tables => new AnsweringSelectionForm(tables, "PAT1");
-                Field<EditorButtonIDsBrowser>(view, "btnPatternIdsBrower").PerformClick();
-                Assert.Equal("PAT1", Field<EditorTextBox>(view, "txtDemandPattern").Text);
-                Assert.Equal("PAT1", host.Tables["mw_MDemand"].GetString("D3", "PatternID"));
-            }
-            finally
-            {
-                EditorButtonIDsBrowser.CreateSelectionForm = hostDialog;
-            }
+            ClickAnswering(Field<EditorButtonIDsBrowser>(view, "btnPatternIdsBrower"), "PAT1");
+            Assert.Equal("PAT1", Field<EditorTextBox>(view, "txtDemandPattern").Text);
+            Assert.Equal("PAT1", host.Tables["mw_MDemand"].GetString("D3", "PatternID"));
 
             Field<EditorButtonFeaturePicker>(view, "btnJunctionPicker").PerformClick();
             EditorButtonFeaturePicker.OnMapNodePickedup(null, new LANNOLOR.Amelia.Infrastructure.Interface.EventArgs<string>("J4"));
@@ -352,27 +342,6 @@ namespace LANNOLOR.Amelia.WDEditors.Tests
         }
 
         #region Helpers
-
-        /// <summary>
-        /// The ID dialog of the host, answering itself with the given ID once shown.
-        /// </summary>
-        internal class AnsweringSelectionForm : IDSelectionForm
-        {
-            private readonly string _answer;
-
-            public AnsweringSelectionForm(IMUTable[] tables, string answer)
-                : base(tables)
-            {
-                _answer = answer;
-            }
-
-            protected override void OnShown(EventArgs e)
-            {
-                base.OnShown(e);
-                SelectedID = _answer;
-                DialogResult = DialogResult.OK;
-            }
-        }
 
         private static void AssertRows(TestHost host, string table, DBEditorBase editor)
         {

@@ -4,6 +4,8 @@ using System.Reflection;
 using System.Windows.Forms;
 using LANNOLOR.Amelia.DataModule.Interface.Services;
 using LANNOLOR.Amelia.DbEditorCommon.EditorBase;
+using LANNOLOR.Amelia.DbEditorCommon.EditorControls;
+using LANNOLOR.Amelia.DbEditorCommon.Forms;
 using LANNOLOR.Amelia.WDEditors.Example;
 using LANNOLOR.Amelia.WDEditors.Interface.Services;
 using Microsoft.Practices.CompositeUI;
@@ -44,6 +46,44 @@ namespace LANNOLOR.Amelia.WDEditors.Tests
                     return (T)field.GetValue(target);
             }
             throw new MissingFieldException(target.GetType().Name, name);
+        }
+
+        /// <summary>
+        /// Clicks an ID browse button whose host dialog answers itself with the given ID.
+        /// </summary>
+        public static void ClickAnswering(Button browser, string answer)
+        {
+            Func<IMUTable[], IDSelectionForm> hostDialog = EditorButtonIDsBrowser.CreateSelectionForm;
+            try
+            {
+                EditorButtonIDsBrowser.CreateSelectionForm = tables => new AnsweringSelectionForm(tables, answer);
+                browser.PerformClick();
+            }
+            finally
+            {
+                EditorButtonIDsBrowser.CreateSelectionForm = hostDialog;
+            }
+        }
+
+        /// <summary>
+        /// The ID dialog of the host, answering itself with the given ID once shown.
+        /// </summary>
+        private class AnsweringSelectionForm : IDSelectionForm
+        {
+            private readonly string _answer;
+
+            public AnsweringSelectionForm(IMUTable[] tables, string answer)
+                : base(tables)
+            {
+                _answer = answer;
+            }
+
+            protected override void OnShown(EventArgs e)
+            {
+                base.OnShown(e);
+                SelectedID = _answer;
+                DialogResult = DialogResult.OK;
+            }
         }
 
         public T Open<T>(string viewName) where T : DBEditorBase
