@@ -352,11 +352,16 @@ namespace LANNOLOR.Amelia.WDEditors
                 // replaces the limit with 1e30, which any real distance stays below.
                 if (_maxDistNode < 0) _maxDistNode = 1e30;
 
-                // Geocode runs on a task, and this handler waits for it on the same token.
-                // Cancelling that token from btnGeocodeCancel_Click ends the wait with an
-                // OperationCanceledException.
+                // Geocode runs on a task, and this handler waits for it on the same token while
+                // the form goes on handling its messages. Cancelling that token from
+                // btnGeocodeCancel_Click ends the wait with an OperationCanceledException; the
+                // task itself runs on.
+                geoTokenSource = new CancellationTokenSource();
                 geoCodeTask = Task.Factory.StartNew(Geocode, geoTokenSource.Token);
-                geoCodeTask.Wait(geoTokenSource.Token);
+                while (!geoCodeTask.Wait(50, geoTokenSource.Token)) Application.DoEvents();
+            }
+            catch (OperationCanceledException)
+            {
             }
             finally
             {
@@ -367,8 +372,7 @@ namespace LANNOLOR.Amelia.WDEditors
 
         private void btnGeocodeCancel_Click(object sender, EventArgs e)
         {
-            // Only a running geocode task is cancelled. The token source is created once per view
-            // and is never replaced.
+            // Only a running geocode task is cancelled. Each Apply starts with a new token source.
             if (geoCodeTask != null && geoCodeTask.Status == TaskStatus.Running)
             {
                 geoTokenSource.Cancel(false);
@@ -505,8 +509,12 @@ namespace LANNOLOR.Amelia.WDEditors
 
                 // As with geocoding, the options are copied into fields first, and the click waits
                 // on the aggregation task using the same token the cancel button cancels.
+                this.aggreTokenSource = new CancellationTokenSource();
                 this.aggregationTask = Task.Factory.StartNew(this.AggregationDemand, this.aggreTokenSource.Token);
-                this.aggregationTask.Wait(this.aggreTokenSource.Token);
+                while (!this.aggregationTask.Wait(50, this.aggreTokenSource.Token)) Application.DoEvents();
+            }
+            catch (OperationCanceledException)
+            {
             }
             finally
             {
@@ -619,13 +627,14 @@ namespace LANNOLOR.Amelia.WDEditors
         private void Geocode()
         {
             // For "To node by Pipe ID", the typed MUID is looked up in the pipe table before the
-            // presenter is called.
+            // presenter is called, and an unknown pipe stops the geocoding.
             if (_connectionType == DemandConnectionType.ToNodeByPipeID)
             {
                 var mt = _presenter.DataTables["mw_Pipe"];
                 if (!mt.IsMUIDExist(_targetPipeMuid))
                 {
                     MessageBox.Show("Specified pipe ID not exist");
+                    return;
                 }
             }
             _presenter.Geocode(

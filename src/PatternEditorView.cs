@@ -148,5 +148,10 @@ namespace LANNOLOR.Amelia.WDEditors
                 ((PatternSecondEditorView)SecondEditor).Presenter = value;
             }
         }
+
+        public override ISmartPartInfo GetSmartPartInfo(Type smartPartInfoType)
+        {
+            return _presenter.GetSmartPartInfo(smartPartInfoType);
+        }
     }
 }

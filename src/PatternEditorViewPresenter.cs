@@ -28,8 +28,8 @@ namespace LANNOLOR.Amelia.WDEditors
             // The type needs a public parameterless constructor and must implement ISmartPartInfo,
             // otherwise CreateInstance or the cast throws.
             ISmartPartInfo info = (ISmartPartInfo)Activator.CreateInstance(smartPartInfoType);
-            info.Title = Properties.Resources.PumpStationsEditorView_Title;
-            info.Description = Properties.Resources.PumpStationEditorView_Description;
+            info.Title = Properties.Resources.PatternEditorView_Title;
+            info.Description = Properties.Resources.PatternEditorView_Description;
             return info;
         }
 

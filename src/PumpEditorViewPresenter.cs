@@ -178,8 +178,9 @@ namespace LANNOLOR.Amelia.WDEditors
             {
                 double qRatio = q2 / q1;
                 double hRatio = (h0 - h2) / h0_1;
-                // Both ration must be greater than zero for the formulae to be valid. 
-                if (qRatio > 0 && hRatio > 0)
+                // Both ration must be greater than zero, and the flow ratio not one, for the
+                // formulae to be valid. 
+                if (qRatio > 0 && hRatio > 0 && qRatio != 1)
                 {
                     dataSeries = new TimeSeriesData();
                     dataSeries.XisTime = false;
@@ -290,8 +291,8 @@ namespace LANNOLOR.Amelia.WDEditors
                             // am => 0; evening and after => 12
                             double timeAdd = queusUnit == 0 ? 0 : 12;
                             // ClockTimeHrs 3, ClockTimeMin 30 and a unit other than 0 give 15:30
-                            // on the reference day.
-                            actDate = fDate.AddHours(hrsVal + timeAdd);
+                            // on the reference day; 12 am is 0:00 and 12 pm is noon.
+                            actDate = fDate.AddHours(hrsVal % 12 + timeAdd);
                             actDate = actDate.AddMinutes(minVal);
                             double actValue = (double)actDate.ToOADate();
                             xValues.Add(actValue);

@@ -82,14 +82,10 @@ namespace LANNOLOR.Amelia.WDEditors
 
         protected override void OnGridCurrentRowChanged(DataRow currentRow)
         {
-            // On a null row, the pumps grid keeps its old rows and selectedPSId keeps the previous
-            // station.
-            if (currentRow != null)
-            {
-                selectedPSId = currentRow[0].ToString();
-                UpdatePumpsDataView(selectedPSId);
-                base.OnGridCurrentRowChanged(currentRow); //!This must be done in the end
-            }
+            // On a null row, no station is selected and the pumps grid is emptied.
+            selectedPSId = currentRow != null ? currentRow[0].ToString() : string.Empty;
+            UpdatePumpsDataView(selectedPSId);
+            base.OnGridCurrentRowChanged(currentRow); //!This must be done in the end
         }
         /// <summary>
         /// Rebuilds the pumps grid from scratch for one station. Each dictionary key is a

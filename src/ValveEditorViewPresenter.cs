@@ -53,7 +53,7 @@ namespace LANNOLOR.Amelia.WDEditors
         /// <returns></returns>
         public string GetValveCurveID(string muid)
         {
-            return DataTables["mw_Valve"].GetString(muid, "ValveCurveID");
+            return DataTables["mw_Valve"].GetString(muid, "HLCurveID");
         }
 
         /// <summary>
@@ -140,8 +140,7 @@ namespace LANNOLOR.Amelia.WDEditors
                 else if (condition == 3)
                 {
                     // ConditionNo 3 gives a clock time. For example, 3 hours and 30 minutes with
-                    // unit 1 (PM) becomes 15:30 on the origin day. Hours are not range-checked, so
-                    // 12 PM gives 24:00.
+                    // unit 1 (PM) becomes 15:30 on the origin day, 12 AM is 0:00 and 12 PM is noon.
                     int clockTimeUnit = Convert.ToInt32(dr["ClockTimeUnitsNo"]);//0: AM, 1:PM
                     String xStr1 = dr["ClockTimeHrs"] as string;
                     String xStr2 = dr["ClockTimeMin"] as string;
@@ -150,7 +149,7 @@ namespace LANNOLOR.Amelia.WDEditors
                     if (!Double.TryParse(xStr2, out x2)) continue;
                     DateTime time;
                     double offsetHour = clockTimeUnit == 0 ? 0 : 12;
-                    time = baseTime.AddHours(x1 + offsetHour);
+                    time = baseTime.AddHours(x1 % 12 + offsetHour);
                     time = time.AddMinutes(x2);
 
                     // Points are added in row order and are not sorted, so out-of-order rules give

@@ -1,8 +1,12 @@
+using System;
 using System.Linq;
+using System.Threading;
 using DevExpress.XtraTab;
 using System.Windows.Forms;
 using LANNOLOR.Amelia.DataModule.Interface.Services;
 using LANNOLOR.Amelia.Infrastructure.Interface;
+using LANNOLOR.Amelia.Tools.Interface.Services;
+using Microsoft.Practices.CompositeUI;
 using Xunit;
 
 namespace LANNOLOR.Amelia.WDEditors.Tests
@@ -69,6 +73,46 @@ namespace LANNOLOR.Amelia.WDEditors.Tests
             Assert.Equal(new[] { "", "P1", "P2", "" }, Connections("PipeID"));
             Assert.Equal(new[] { "J1", "", "", "" }, Connections("JunctionID"));
             Assert.Equal("2", Points.GetString("A3", "ConnectionTypeNo"));
+        }
+
+        [Fact]
+        public void RunningGeocodingIsCancelledFromItsButtonAndCanBeAppliedAgain()
+        {
+            var geocoding = new CancelledGeocoding(Control<Button>("btnGeocodeCancel"));
+            TestHost.Field<DemAllocEditorViewPresenter>(_view, "_presenter").WorkItem.Services.Add<IGeocoding>(geocoding);
+            Show("tabPageGeocode");
+
+            Control<Button>("btnGeocodeApply").PerformClick();
+            Assert.False(geocoding.Done, "Apply waited for the geocoding to end");
+            geocoding.Finish.Set();
+            Control<Button>("btnGeocodeApply").PerformClick();
+            Assert.Equal(2, geocoding.Calls);
+        }
+
+        /// <summary>
+        /// A geocoding that, on its first call, has the editor's Cancel button clicked and runs
+        /// until it is let finish.
+        /// </summary>
+        private class CancelledGeocoding : IGeocoding
+        {
+            private readonly Button _cancel;
+            public readonly ManualResetEventSlim Finish = new ManualResetEventSlim();
+            public volatile bool Done;
+            public int Calls;
+
+            public CancelledGeocoding(Button cancel)
+            {
+                _cancel = cancel;
+            }
+
+            public void geocodeDemand(WorkItem workItem, int networkType, double maxDistance, int connectionType, double maxDiameter, string targetPipeMuid, string itemSql)
+            {
+                if (++Calls > 1)
+                    return;
+                _cancel.BeginInvoke((Action)_cancel.PerformClick);
+                Finish.Wait(3000);
+                Done = true;
+            }
         }
 
         [Fact]

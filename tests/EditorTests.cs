@@ -9,6 +9,7 @@ using LANNOLOR.Amelia.DbEditorCommon.EditorBase;
 using LANNOLOR.Amelia.DbEditorCommon.EditorControls;
 using LANNOLOR.Amelia.DbEditorCommon.Forms;
 using LANNOLOR.Chart.TimeSeries;
+using Microsoft.Practices.CompositeUI.SmartParts;
 using Xunit;
 using static LANNOLOR.Amelia.WDEditors.Tests.TestHost;
 
@@ -204,6 +205,8 @@ namespace LANNOLOR.Amelia.WDEditors.Tests
             Assert.Equal("5", host.Tables["mw_Valve"].GetString("V1", "TypeNo"));
             Assert.True(Field<EditorTextBox>(master, "txtCurveId").Enabled);
             Assert.True(Field<EditorButton>(master, "btnPlot").Enabled);
+            Field<EditorTextBox>(master, "txtCurveId").Text = "CURVE1";
+            Assert.Equal("CURVE1", Field<ValveEditorViewPresenter>(master, "_presenter").GetValveCurveID("V1"));
 
             ShowPage(master, "tabPageRegulation");
             DBEditorBase second = view.SecondEditor;
@@ -253,6 +256,9 @@ namespace LANNOLOR.Amelia.WDEditors.Tests
             AssertRows(host, "mw_ppattern", master);
             Assert.Equal(new[] { "PAT1", "PAT2" }, Muids(master));
             Assert.True(master.Width > 300, "the pattern list is squeezed");
+            Assert.Equal("Patterns", view.GetSmartPartInfo(typeof(SmartPartInfo)).Title);
+            Control graph = TestHost.Field<Control>(view.SecondEditor, "gbGraph");
+            Assert.Equal(graph.Parent.Width, graph.Width);
 
             Select(master, "PAT2");
             Assert.Equal("PAT2", master.Grid.CurrentRow["MUID"]);

@@ -134,6 +134,14 @@ namespace LANNOLOR.Amelia.WDEditors.Tests
 
             _host.Tables["mw_Control"].SetValue("C3", "TimeUnitsNo", 9);
             Assert.Null(valve.GetRegulationSeries());
+
+            // 12 PM is noon and 12 AM is midnight.
+            _host.Tables["mw_Control"].SetValue("C2", "ClockTimeHrs", "12");
+            Assert.Equal(new DateTime(2010, 1, 1, 12, 30, 0), DateTime.FromOADate(pump.GetRegulationSeries().XValues[1]));
+            _host.Tables["mw_Control"].SetValue("C3", "ConditionNo", 3);
+            _host.Tables["mw_Control"].SetValue("C3", "ClockTimeHrs", "12");
+            _host.Tables["mw_Control"].SetValue("C3", "ClockTimeMin", "15");
+            Assert.Equal(new DateTime(2000, 1, 1, 0, 15, 0), DateTime.FromOADate(valve.GetRegulationSeries().XValues[0]));
         }
 
         [Fact]

@@ -102,10 +102,12 @@ namespace LANNOLOR.Amelia.WDEditors.JunctionEditor
         ///<param name="currentRow">The current row to display</param>
         protected override void OnGridCurrentRowChanged(DataRow currentRow)
         {
-            // A null row returns before the base handler runs, so neither the schema nor the
-            // Emitter page changes.
+            // A null row clears the schema and runs the base handler; the Emitter page keeps its
+            // state.
             if (currentRow == null)
             {
+                UpdateSchemaNode(currentRow);
+                base.OnGridCurrentRowChanged(currentRow);
                 return;
             }
 

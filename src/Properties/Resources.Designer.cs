@@ -104,6 +104,24 @@ namespace LANNOLOR.Amelia.WDEditors.Properties {
         }
         
         /// <summary>
+        ///   Finder en lokaliseret streng, der svarer til med navnet PatternEditorView_Description.
+        /// </summary>
+        internal static string PatternEditorView_Description {
+            get {
+                return ResourceManager.GetString("PatternEditorView_Description", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Finder en lokaliseret streng, der svarer til med navnet PatternEditorView_Title.
+        /// </summary>
+        internal static string PatternEditorView_Title {
+            get {
+                return ResourceManager.GetString("PatternEditorView_Title", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Finder en lokaliseret streng, der svarer til med navnet PipeEditorView_Description.
         /// </summary>
         internal static string PipeEditorView_Description {

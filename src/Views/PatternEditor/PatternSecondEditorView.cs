@@ -95,7 +95,7 @@ namespace LANNOLOR.Amelia.WDEditors.Views.PatternEditor
             | System.Windows.Forms.AnchorStyles.Right)));
             this.gbGraph.Location = new System.Drawing.Point(0, 0);
             this.gbGraph.Name = "gbGraph";
-            this.gbGraph.Size = new System.Drawing.Size(0, 300);
+            this.gbGraph.Size = new System.Drawing.Size(297, 300);
             this.gbGraph.TabIndex = 0;
             this.gbGraph.TabStop = false;
             this.gbGraph.Text = "Graph";

@@ -298,7 +298,7 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorBase
         public NotifyingEditorBase()
         {
             splitContainerTopBottom = new SplitContainer();
-            splitContainerInput = new SplitContainer();
+            splitContainerInput = new InputSplitContainer();
             groupBoxID = new GroupBox();
             labelID = new Label();
             textBoxID = new EditorTextBox();
@@ -338,6 +338,19 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorBase
             splitContainerTopBottom.Panel1.Controls.Add(splitContainerInput);
             splitContainerTopBottom.Panel2.Controls.Add(_editorDbGrid);
             splitContainerLeftRight.Panel1.Controls.Add(splitContainerTopBottom);
+        }
+
+        /// <summary>
+        /// Sizes its panels as soon as its own size changes, also while its layout is suspended,
+        /// so the controls the designer code then anchors in a panel keep to that panel's size.
+        /// </summary>
+        private class InputSplitContainer : SplitContainer
+        {
+            protected override void OnSizeChanged(EventArgs e)
+            {
+                base.OnSizeChanged(e);
+                OnLayout(new LayoutEventArgs(this, "Bounds"));
+            }
         }
 
         public EditorDbGrid EditorDbGrid
