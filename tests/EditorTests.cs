@@ -257,7 +257,7 @@ namespace LANNOLOR.Amelia.WDEditors.Tests
             Assert.Equal(new[] { "PAT1", "PAT2" }, Muids(master));
             Assert.True(master.Width > 300, "the pattern list is squeezed");
             Assert.Equal("Patterns", view.GetSmartPartInfo(typeof(SmartPartInfo)).Title);
-            Control graph = TestHost.Field<Control>(view.SecondEditor, "gbGraph");
+            Control graph = Field<Control>(view.SecondEditor, "gbGraph");
             Assert.Equal(graph.Parent.Width, graph.Width);
 
             Select(master, "PAT2");
