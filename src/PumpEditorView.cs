@@ -22,7 +22,6 @@ namespace LANNOLOR.Amelia.WDEditors
         /// base code works on them. The second panel starts collapsed.
         /// </summary>
         public PumpEditorView()
-			: base()
 		{
 			this.InitializeComponent();
 

@@ -27,7 +27,7 @@ namespace LANNOLOR.Amelia.WDEditors
 	/// Presenter for the pump editor. Pump rows come from mw_Pump, and their control rules from
 	/// mw_Control.
 	/// </summary>
-	public class PumpEditorViewPresenter : LANNOLOR.Amelia.DbEditorCommon.EditorBase.DBEditorPresenterBase<IPumpEditorView>
+	public class PumpEditorViewPresenter : DBEditorPresenterBase<IPumpEditorView>
 	{
         /// <summary>
         /// 20 intervals give 21 plotted points, from zero flow up to q2 inclusive.
@@ -88,8 +88,7 @@ namespace LANNOLOR.Amelia.WDEditors
         /// </summary>
         public bool GetQHParameter(string muid, out double h0, out double h1, out double q1, out double h2, out double q2)
         {
-            h0 = q1 = q2 = 0;
-            h1 = q1 = h2 = 0;    
+            h0 = h1 = q1 = h2 = q2 = 0;
             int? pType = this.GetPumpType(muid);
             DataTable dt = this.DataTables["mw_Pump"];
             double? h1value = dt.GetDouble(muid, "Par2", true);
@@ -100,17 +99,17 @@ namespace LANNOLOR.Amelia.WDEditors
             if (!q1value.HasValue)
                 return false;
             q1 = q1value.Value;
-            // Figure out whether the pump type is Speedcontrolled or Stepcontrolled
+            // Type 2 is a one point curve, type 3 a three point curve
             switch (pType.Value)
             {
-                case 2: // SC  (variable speed control)
+                case 2: // One point curve
                     // For example, h1 = 30 and q1 = 50 give h0 = 40 and q2 = 100, with zero head
                     // at q2.
                     h0 = 4.0 * h1 / 3.0;
                     q2 = 2.0 * q1;
                     h2 = 0;
                     break;
-                case 3: // FC  (fixed speed control)
+                case 3: // Three point curve
                     // Any of Par1, Par4 or Par5 that is missing stays at zero.
                     double? h0value = dt.GetDouble(muid, "Par1", true);
                     if (h0value.HasValue)
@@ -135,7 +134,7 @@ namespace LANNOLOR.Amelia.WDEditors
             int? pType = this.GetPumpType(muid);
             if (!pType.HasValue)
                 return dataSeries;
-            // Stepcontrolled : or Speedcontrolled
+            // One point or three point curve
             if (pType.Value == 2 || pType.Value == 3)
             {
                 double h0, h1, q1, h2, q2;
@@ -146,7 +145,8 @@ namespace LANNOLOR.Amelia.WDEditors
         }
 
         /// <summary>
-        /// Calc'd based on STAND efficiency curve
+        /// Scales the heads of the standard Q-H series by the pump's relative speed (Setting).
+        /// Returns null when Setting is missing.
         /// </summary>
         public TimeSeriesData GetRelativeQHDataSeries(string muid, TimeSeriesData stDataSeries)
         {
@@ -178,7 +178,7 @@ namespace LANNOLOR.Amelia.WDEditors
             {
                 double qRatio = q2 / q1;
                 double hRatio = (h0 - h2) / h0_1;
-                // Both ration must be greater than zero, and the flow ratio not one, for the
+                // Both ratios must be greater than zero, and the flow ratio not one, for the
                 // formulae to be valid. 
                 if (qRatio > 0 && hRatio > 0 && qRatio != 1)
                 {
@@ -214,10 +214,7 @@ namespace LANNOLOR.Amelia.WDEditors
         {
             TimeSeriesData dataSeries = null;
             string efID = this.GetEfCurveID(muid);
-            // Note: no implementation of EfCurveID yet either in consts or editor control.
-            if ( efID == null )
-                return dataSeries;
-
+            // Note: no efficiency curve is built from EfCurveID yet.
             return dataSeries;
         }
 
@@ -281,7 +278,7 @@ namespace LANNOLOR.Amelia.WDEditors
                     }
                     else if (conType == 3) // ClockTimeCondition = 3
                     {
-                        int queusUnit = Convert.ToInt32(row["ClockTimeUnitsNo"]);
+                        int clockTimeUnit = Convert.ToInt32(row["ClockTimeUnitsNo"]);
                         string hrsStrVal = row["ClockTimeHrs"] as string;
                         string minStrVal = row["ClockTimeMin"] as string;
                         double hrsVal, minVal;
@@ -289,13 +286,12 @@ namespace LANNOLOR.Amelia.WDEditors
                             double.TryParse(minStrVal, out minVal))
                         {
                             // am => 0; evening and after => 12
-                            double timeAdd = queusUnit == 0 ? 0 : 12;
+                            double timeAdd = clockTimeUnit == 0 ? 0 : 12;
                             // ClockTimeHrs 3, ClockTimeMin 30 and a unit other than 0 give 15:30
                             // on the reference day; 12 am is 0:00 and 12 pm is noon.
                             actDate = fDate.AddHours(hrsVal % 12 + timeAdd);
                             actDate = actDate.AddMinutes(minVal);
-                            double actValue = (double)actDate.ToOADate();
-                            xValues.Add(actValue);
+                            xValues.Add(actDate.ToOADate());
                             yValues.Add(regVal);
                         }
                     }

@@ -92,12 +92,12 @@ namespace LANNOLOR.Amelia.WDEditors
         /// connection MUID, and each list needs at least two entries: [0] goes to the Pump ID cell
         /// and [1] to the description cell.
         /// </summary>
-        private void UpdatePumpsDataView(string selectedPSId)
+        private void UpdatePumpsDataView(string stationMuid)
         {
             dataGridViewPumps.Rows.Clear();
             //mw_Pumpstation's typed helper class
             IMwPumpStationTable dt = _presenter.DataTables["mw_PumpStation"] as IMwPumpStationTable;
-            Dictionary<string, List<string>> psInfo = dt.GetPumpsInfoFromMuid(selectedPSId);
+            Dictionary<string, List<string>> psInfo = dt.GetPumpsInfoFromMuid(stationMuid);
             if (psInfo.Count > 0)
             {
                 foreach (string connmuid in psInfo.Keys)
@@ -119,61 +119,56 @@ namespace LANNOLOR.Amelia.WDEditors
         /// </summary>
         private void ButtonInsert_Click(object sender, EventArgs e)
         {
-            IDSelectionForm id = new IDSelectionForm(_presenter.DataTables["mw_Pump"], "MUID");
-            DialogResult res = id.ShowDialog(this);
-
-            if (res == DialogResult.OK)
+            IDSelectionForm selectionForm = new IDSelectionForm(_presenter.DataTables["mw_Pump"], "MUID");
+            if (selectionForm.ShowDialog(this) == DialogResult.OK)
             {
-                string newpump = id.SelectedID;
+                string newpump = selectionForm.SelectedID;
                 if (_presenter.DataTables["mw_PumpStationConn"].GetMUIDs("PumpID", newpump, "PumpStationID", selectedPSId).Count == 0)
                 {
-                    List<string> newLeftConns = _presenter.DataTables["mw_PumpStationConn"].GetMUIDs("PumpID", newpump, true);
-                    if (newLeftConns.Count > 0)
+                    List<string> pumpConns = _presenter.DataTables["mw_PumpStationConn"].GetMUIDs("PumpID", newpump, true);
+                    if (pumpConns.Count > 0)
                     {
                         // This reuses the first connection row returned for the pump by repointing
                         // it to this station, so no new row is created.
-                        _presenter.DataTables["mw_PumpStationConn"].SetValueByCommand(newLeftConns[0], "PumpStationID", selectedPSId);
+                        _presenter.DataTables["mw_PumpStationConn"].SetValueByCommand(pumpConns[0], "PumpStationID", selectedPSId);
                         string desc = _presenter.DataTables["mw_Pump"].GetString(newpump, "Description");
                         int rIdx = dataGridViewPumps.Rows.Add();
                         dataGridViewPumps.Rows[rIdx].Cells[0].Value = newpump;
                         dataGridViewPumps.Rows[rIdx].Cells[1].Value = desc;
-                        dataGridViewPumps.Rows[rIdx].Tag = newLeftConns[0];
+                        dataGridViewPumps.Rows[rIdx].Tag = pumpConns[0];
                     }
                     else
                     {
                         IMwPumpStationTable dt = _presenter.DataTables["mw_PumpStation"] as IMwPumpStationTable;
                         // The returned list holds the new connection MUID at [0] and the pump
                         // description at [1].
-                        List<String> newLeftPipe = dt.InsertPumpConnInfo(selectedPSId, newpump);
+                        List<String> newConnInfo = dt.InsertPumpConnInfo(selectedPSId, newpump);
                         int rIdx = dataGridViewPumps.Rows.Add();
                         dataGridViewPumps.Rows[rIdx].Cells[0].Value = newpump;
-                        dataGridViewPumps.Rows[rIdx].Cells[1].Value = newLeftPipe[1];
-                        dataGridViewPumps.Rows[rIdx].Tag = newLeftPipe[0];
+                        dataGridViewPumps.Rows[rIdx].Cells[1].Value = newConnInfo[1];
+                        dataGridViewPumps.Rows[rIdx].Tag = newConnInfo[0];
                     }
                 }
             }
-            id.Dispose();
+            selectionForm.Dispose();
         }
 
         private void ButtonDelete_Click(object sender, EventArgs e)
         {
             // The button is enabled only with exactly one selected row, so SelectedRows[0] exists
             // here.
-            String ConnMuid = dataGridViewPumps.SelectedRows[0].Tag.ToString();
-            int ConnRowIndex = dataGridViewPumps.SelectedRows[0].Index;
+            string connMuid = dataGridViewPumps.SelectedRows[0].Tag.ToString();
+            int connRowIndex = dataGridViewPumps.SelectedRows[0].Index;
             // The data row is deleted first, and the grid row is removed only if that call
             // returns.
-            _presenter.DataTables["mw_PumpStationConn"].DeleteByCommand(ConnMuid);
-            dataGridViewPumps.Rows.RemoveAt(ConnRowIndex);
+            _presenter.DataTables["mw_PumpStationConn"].DeleteByCommand(connMuid);
+            dataGridViewPumps.Rows.RemoveAt(connRowIndex);
         }
 
         private void DataGridViewPumps_SelectionChanged(object sender, EventArgs e)
         {
             // With MultiSelect off and FullRowSelect on, the count is 0 or 1.
-            if (dataGridViewPumps.SelectedRows.Count == 1)
-                buttonDelete.Enabled = true;
-            else
-                buttonDelete.Enabled = false;
+            buttonDelete.Enabled = dataGridViewPumps.SelectedRows.Count == 1;
         }
 
         //This implement own GetSmartPartInfo method

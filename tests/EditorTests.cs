@@ -125,8 +125,8 @@ namespace LANNOLOR.Amelia.WDEditors.Tests
             Assert.Equal("51", host.Tables["mw_Pump"].GetString("PU1", "Elev"));
 
             // The 1 Point page's plot button draws the standard and the relative-speed curve.
-            ShowPage(master, "tabPagePumpProperiesy");
-            Field<EditorButton>(master, "btn1PRelativeSpeed").PerformClick();
+            ShowPage(master, "tabPagePumpProperties");
+            Field<EditorButton>(master, "btn1PRelativePlot").PerformClick();
             ChartTimeSeries pumpChart = Field<ChartTimeSeries>(master, "pumpChartControl");
             Assert.Equal(2, pumpChart.Chart.Series.Count);
             TimeSeriesData stand = pumpChart.Chart.Series[0].Data;

@@ -36,24 +36,21 @@ namespace LANNOLOR.Amelia.WDEditors.PumpEditor
             #region Construct Pump Chart and Efficiency Chart Control
             //Construct Pump Chart and Efficiency Chart Control
             pumpChartControl = new LANNOLOR.Chart.TimeSeries.ChartTimeSeries();
-            pumpChartControl.Dock = System.Windows.Forms.DockStyle.Fill;
+            pumpChartControl.Dock = DockStyle.Fill;
             // The Q-H chart starts hidden and is shown only by PlotQH once a standard series
             // exists.
             pumpChartControl.Visible = false;
             pumpChartControl.ChartStyle.TitleVisible = false;
             pumpChartControl.Chart.Legend.Visible = false;
             pumpChartControl.ChartStyle.Legend.Visible = false;
-            pumpChartControl.ChartStyle.TitleVisible = false;
-            pumpChartControl.ChartStyle.TitleVisible = false;
             pumpChartControl.TimeSeriesChartStyle.TitleVisible = false;
             pumpChartControl.TimeSeriesChartStyle.Legend.Visible = false;
             panelPumpCurve.Controls.Add(pumpChartControl);
             eChartControl = new LANNOLOR.Chart.TimeSeries.ChartTimeSeries();
-            eChartControl.Dock = System.Windows.Forms.DockStyle.Fill;
+            eChartControl.Dock = DockStyle.Fill;
             eChartControl.ChartStyle.TitleVisible = false;
             eChartControl.Chart.Legend.Visible = false;
             eChartControl.ChartStyle.Legend.Visible = false;
-            eChartControl.ChartStyle.TitleVisible = false;
             eChartControl.ChartStyle.GridStyle.Visible = true;
             eChartControl.TimeSeriesChartStyle.TitleVisible = false;
             eChartControl.TimeSeriesChartStyle.Legend.Visible = false;
@@ -93,7 +90,7 @@ namespace LANNOLOR.Amelia.WDEditors.PumpEditor
                 // Every page that holds bound fields is bound here. A control on a page not listed
                 // here is never bound to the pump record.
                 BindEditorControls(tabPageDescription);
-                BindEditorControls(tabPagePumpProperiesy);
+                BindEditorControls(tabPagePumpProperties);
                 BindEditorControls(tabPageSpeed);
                 BindEditorControls(tabPageEnergy);
                 networkElementSchema.InitSchema(NetworkElementSchema.SchemaType.Others);
@@ -251,15 +248,15 @@ namespace LANNOLOR.Amelia.WDEditors.PumpEditor
         {
             //Plot Efficiency curve
             eChartControl.Clear();
-            LANNOLOR.Chart.TimeSeries.TimeSeriesData eDataSouece = _presenter.GetECurveDataSeries(textBoxID.Text);
-            if (eDataSouece != null)
+            LANNOLOR.Chart.TimeSeries.TimeSeriesData eDataSource = _presenter.GetECurveDataSeries(textBoxID.Text);
+            if (eDataSource != null)
             {
                 LANNOLOR.Chart.TimeSeries.TimeSeriesStyle eTimeSeriesStyle = new LANNOLOR.Chart.TimeSeries.TimeSeriesStyle();
                 eTimeSeriesStyle.PointerVisible = true;
                 eTimeSeriesStyle.PointerStyle = Steema.TeeChart.Styles.PointerStyles.Circle;
                 eTimeSeriesStyle.PointerColor = Color.Black;
                 eTimeSeriesStyle.PointerFillStyle = LANNOLOR.Chart.PointerFillStyle.Solid;
-                eChartControl.PlotTimeSeries(eDataSouece, eTimeSeriesStyle);
+                eChartControl.PlotTimeSeries(eDataSource, eTimeSeriesStyle);
             }
         }
 
@@ -283,7 +280,7 @@ namespace LANNOLOR.Amelia.WDEditors.PumpEditor
             // The minimum speed input is editable only for index 2, while the other non-zero types
             // edit the maximum speed alone.
             lbMinSpeed.Enabled = (cmbControlType.SelectedIndex == 2);
-            txtMiniSpeed.ReadOnly = !(cmbControlType.SelectedIndex == 2);
+            txtMiniSpeed.ReadOnly = (cmbControlType.SelectedIndex != 2);
             lbMaxSpeed.Enabled = (cmbControlType.SelectedIndex != 0);
             txtMaxSpeed.ReadOnly = (cmbControlType.SelectedIndex == 0);
         }
@@ -306,7 +303,7 @@ namespace LANNOLOR.Amelia.WDEditors.PumpEditor
 
         #region InitializeComponent
         /// <summary>
-        /// Component property
+        /// Required method for Designer support.
         /// </summary>       
         private void InitializeComponent()
         {
@@ -314,13 +311,13 @@ namespace LANNOLOR.Amelia.WDEditors.PumpEditor
             this.lbPosX = new System.Windows.Forms.Label();
             this.txtPosX = new LANNOLOR.Amelia.DbEditorCommon.EditorControls.EditorPointTextBox();
             this.lbPosY = new System.Windows.Forms.Label();
-            this.tabPagePumpProperiesy = new DevExpress.XtraTab.XtraTabPage();
+            this.tabPagePumpProperties = new DevExpress.XtraTab.XtraTabPage();
             this.lbElev = new System.Windows.Forms.Label();
             this.txtElev = new LANNOLOR.Amelia.DbEditorCommon.EditorControls.EditorTextBox();
             this.panelPumpCurve = new System.Windows.Forms.Panel();
             this.tabControlPumpProperties = new DevExpress.XtraTab.XtraTabControl();
             this.tabPageTable = new DevExpress.XtraTab.XtraTabPage();
-            this.btnConstRelativePlot = new LANNOLOR.Amelia.DbEditorCommon.EditorControls.EditorButton();
+            this.btnTabRelativePlot = new LANNOLOR.Amelia.DbEditorCommon.EditorControls.EditorButton();
             this.txtTabRelSpeed = new LANNOLOR.Amelia.DbEditorCommon.EditorControls.EditorTextBox();
             this.lbTabRelSpeed = new System.Windows.Forms.Label();
             this.lbCurve = new System.Windows.Forms.Label();
@@ -332,7 +329,7 @@ namespace LANNOLOR.Amelia.WDEditors.PumpEditor
             this.txtConstantPower = new LANNOLOR.Amelia.DbEditorCommon.EditorControls.EditorTextBox();
             this.lbConstantPower = new System.Windows.Forms.Label();
             this.tabPage1Point = new DevExpress.XtraTab.XtraTabPage();
-            this.btn1PRelativeSpeed = new LANNOLOR.Amelia.DbEditorCommon.EditorControls.EditorButton();
+            this.btn1PRelativePlot = new LANNOLOR.Amelia.DbEditorCommon.EditorControls.EditorButton();
             this.txt1PRelativeSpeed = new LANNOLOR.Amelia.DbEditorCommon.EditorControls.EditorTextBox();
             this.lb1PRelativeSpeed = new System.Windows.Forms.Label();
             this.txt1PointFlow = new LANNOLOR.Amelia.DbEditorCommon.EditorControls.EditorTextBox();
@@ -346,7 +343,7 @@ namespace LANNOLOR.Amelia.WDEditors.PumpEditor
             this.txtEndFlow = new LANNOLOR.Amelia.DbEditorCommon.EditorControls.EditorTextBox();
             this.lbEndFlow = new System.Windows.Forms.Label();
             this.txtEndHead = new LANNOLOR.Amelia.DbEditorCommon.EditorControls.EditorTextBox();
-            this.lbEndSpeed = new System.Windows.Forms.Label();
+            this.lbEndHead = new System.Windows.Forms.Label();
             this.txtDesignFlow = new LANNOLOR.Amelia.DbEditorCommon.EditorControls.EditorTextBox();
             this.lbDesignFlow = new System.Windows.Forms.Label();
             this.txtDesignHead = new LANNOLOR.Amelia.DbEditorCommon.EditorControls.EditorTextBox();
@@ -409,7 +406,7 @@ namespace LANNOLOR.Amelia.WDEditors.PumpEditor
             this.splitContainerInput.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerLeftRight)).BeginInit();
             this.splitContainerLeftRight.SuspendLayout();
-            this.tabPagePumpProperiesy.SuspendLayout();
+            this.tabPagePumpProperties.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.tabControlPumpProperties)).BeginInit();
             this.tabControlPumpProperties.SuspendLayout();
             this.tabPageTable.SuspendLayout();
@@ -427,14 +424,14 @@ namespace LANNOLOR.Amelia.WDEditors.PumpEditor
             this.tabControl.SelectedTabPage = this.tabPageDescription;
             this.tabControl.Size = new System.Drawing.Size(800, 259);
             this.tabControl.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
-            this.tabPagePumpProperiesy,
+            this.tabPagePumpProperties,
             this.tabPageSpeed,
             this.tabPageEnergy,
             this.tabPageRegulation});
             this.tabControl.Controls.SetChildIndex(this.tabPageRegulation, 0);
             this.tabControl.Controls.SetChildIndex(this.tabPageSpeed, 0);
             this.tabControl.Controls.SetChildIndex(this.tabPageEnergy, 0);
-            this.tabControl.Controls.SetChildIndex(this.tabPagePumpProperiesy, 0);
+            this.tabControl.Controls.SetChildIndex(this.tabPagePumpProperties, 0);
             this.tabControl.Controls.SetChildIndex(this.tabPageDescription, 0);
             // 
             // labelNetworkType
@@ -562,23 +559,23 @@ namespace LANNOLOR.Amelia.WDEditors.PumpEditor
             this.lbPosY.TabIndex = 18;
             this.lbPosY.Text = "Y";
             // 
-            // tabPagePumpProperiesy
+            // tabPagePumpProperties
             // 
-            this.tabPagePumpProperiesy.Controls.Add(this.lbElev);
-            this.tabPagePumpProperiesy.Controls.Add(this.txtElev);
-            this.tabPagePumpProperiesy.Controls.Add(this.panelPumpCurve);
-            this.tabPagePumpProperiesy.Controls.Add(this.tabControlPumpProperties);
-            this.tabPagePumpProperiesy.Controls.Add(this.btnLibIDsBrowser);
-            this.tabPagePumpProperiesy.Controls.Add(this.ckActive);
-            this.tabPagePumpProperiesy.Controls.Add(this.ckClose);
-            this.tabPagePumpProperiesy.Controls.Add(this.cmbType);
-            this.tabPagePumpProperiesy.Controls.Add(this.lbType);
-            this.tabPagePumpProperiesy.Controls.Add(this.cmbLibrary);
-            this.tabPagePumpProperiesy.Controls.Add(this.lbLibrary);
-            this.tabPagePumpProperiesy.Controls.Add(this.networkElementSchema);
-            this.tabPagePumpProperiesy.Name = "tabPagePumpProperiesy";
-            this.tabPagePumpProperiesy.Size = new System.Drawing.Size(794, 231);
-            this.tabPagePumpProperiesy.Text = "Pump Properties";
+            this.tabPagePumpProperties.Controls.Add(this.lbElev);
+            this.tabPagePumpProperties.Controls.Add(this.txtElev);
+            this.tabPagePumpProperties.Controls.Add(this.panelPumpCurve);
+            this.tabPagePumpProperties.Controls.Add(this.tabControlPumpProperties);
+            this.tabPagePumpProperties.Controls.Add(this.btnLibIDsBrowser);
+            this.tabPagePumpProperties.Controls.Add(this.ckActive);
+            this.tabPagePumpProperties.Controls.Add(this.ckClose);
+            this.tabPagePumpProperties.Controls.Add(this.cmbType);
+            this.tabPagePumpProperties.Controls.Add(this.lbType);
+            this.tabPagePumpProperties.Controls.Add(this.cmbLibrary);
+            this.tabPagePumpProperties.Controls.Add(this.lbLibrary);
+            this.tabPagePumpProperties.Controls.Add(this.networkElementSchema);
+            this.tabPagePumpProperties.Name = "tabPagePumpProperties";
+            this.tabPagePumpProperties.Size = new System.Drawing.Size(794, 231);
+            this.tabPagePumpProperties.Text = "Pump Properties";
             // 
             // lbElev
             // 
@@ -642,7 +639,7 @@ namespace LANNOLOR.Amelia.WDEditors.PumpEditor
             // 
             this.tabPageTable.Appearance.PageClient.BackColor = System.Drawing.Color.White;
             this.tabPageTable.Appearance.PageClient.Options.UseBackColor = true;
-            this.tabPageTable.Controls.Add(this.btnConstRelativePlot);
+            this.tabPageTable.Controls.Add(this.btnTabRelativePlot);
             this.tabPageTable.Controls.Add(this.txtTabRelSpeed);
             this.tabPageTable.Controls.Add(this.lbTabRelSpeed);
             this.tabPageTable.Controls.Add(this.lbCurve);
@@ -653,17 +650,17 @@ namespace LANNOLOR.Amelia.WDEditors.PumpEditor
             this.tabPageTable.Size = new System.Drawing.Size(192, 169);
             this.tabPageTable.Text = "Table";
             // 
-            // btnConstRelativePlot
+            // btnTabRelativePlot
             // 
-            this.btnConstRelativePlot.BindTableField = null;
-            this.btnConstRelativePlot.Location = new System.Drawing.Point(147, 67);
-            this.btnConstRelativePlot.Name = "btnConstRelativePlot";
-            this.btnConstRelativePlot.Size = new System.Drawing.Size(38, 23);
-            this.btnConstRelativePlot.TabIndex = 30;
-            this.btnConstRelativePlot.Table = null;
-            this.btnConstRelativePlot.Text = "Plot";
-            this.btnConstRelativePlot.UseVisualStyleBackColor = true;
-            this.btnConstRelativePlot.Click += new System.EventHandler(this.btnConstRelativePlot_Click);
+            this.btnTabRelativePlot.BindTableField = null;
+            this.btnTabRelativePlot.Location = new System.Drawing.Point(147, 67);
+            this.btnTabRelativePlot.Name = "btnTabRelativePlot";
+            this.btnTabRelativePlot.Size = new System.Drawing.Size(38, 23);
+            this.btnTabRelativePlot.TabIndex = 30;
+            this.btnTabRelativePlot.Table = null;
+            this.btnTabRelativePlot.Text = "Plot";
+            this.btnTabRelativePlot.UseVisualStyleBackColor = true;
+            this.btnTabRelativePlot.Click += new System.EventHandler(this.btnConstRelativePlot_Click);
             // 
             // txtTabRelSpeed
             // 
@@ -772,7 +769,7 @@ namespace LANNOLOR.Amelia.WDEditors.PumpEditor
             this.tabPage1Point.Appearance.PageClient.BackColor = System.Drawing.Color.White;
             this.tabPage1Point.Appearance.PageClient.Options.UseBackColor = true;
             this.tabPage1Point.Appearance.PageClient.Options.UseForeColor = true;
-            this.tabPage1Point.Controls.Add(this.btn1PRelativeSpeed);
+            this.tabPage1Point.Controls.Add(this.btn1PRelativePlot);
             this.tabPage1Point.Controls.Add(this.txt1PRelativeSpeed);
             this.tabPage1Point.Controls.Add(this.lb1PRelativeSpeed);
             this.tabPage1Point.Controls.Add(this.txt1PointFlow);
@@ -783,17 +780,17 @@ namespace LANNOLOR.Amelia.WDEditors.PumpEditor
             this.tabPage1Point.Size = new System.Drawing.Size(192, 169);
             this.tabPage1Point.Text = "1 Point";
             // 
-            // btn1PRelativeSpeed
+            // btn1PRelativePlot
             // 
-            this.btn1PRelativeSpeed.BindTableField = null;
-            this.btn1PRelativeSpeed.Location = new System.Drawing.Point(147, 71);
-            this.btn1PRelativeSpeed.Name = "btn1PRelativeSpeed";
-            this.btn1PRelativeSpeed.Size = new System.Drawing.Size(36, 23);
-            this.btn1PRelativeSpeed.TabIndex = 33;
-            this.btn1PRelativeSpeed.Table = null;
-            this.btn1PRelativeSpeed.Text = "Plot";
-            this.btn1PRelativeSpeed.UseVisualStyleBackColor = true;
-            this.btn1PRelativeSpeed.Click += new System.EventHandler(this.btn1PRelativeSpeed_Click);
+            this.btn1PRelativePlot.BindTableField = null;
+            this.btn1PRelativePlot.Location = new System.Drawing.Point(147, 71);
+            this.btn1PRelativePlot.Name = "btn1PRelativePlot";
+            this.btn1PRelativePlot.Size = new System.Drawing.Size(36, 23);
+            this.btn1PRelativePlot.TabIndex = 33;
+            this.btn1PRelativePlot.Table = null;
+            this.btn1PRelativePlot.Text = "Plot";
+            this.btn1PRelativePlot.UseVisualStyleBackColor = true;
+            this.btn1PRelativePlot.Click += new System.EventHandler(this.btn1PRelativeSpeed_Click);
             // 
             // txt1PRelativeSpeed
             // 
@@ -865,7 +862,7 @@ namespace LANNOLOR.Amelia.WDEditors.PumpEditor
             this.tabPage3Point.Controls.Add(this.txtEndFlow);
             this.tabPage3Point.Controls.Add(this.lbEndFlow);
             this.tabPage3Point.Controls.Add(this.txtEndHead);
-            this.tabPage3Point.Controls.Add(this.lbEndSpeed);
+            this.tabPage3Point.Controls.Add(this.lbEndHead);
             this.tabPage3Point.Controls.Add(this.txtDesignFlow);
             this.tabPage3Point.Controls.Add(this.lbDesignFlow);
             this.tabPage3Point.Controls.Add(this.txtDesignHead);
@@ -937,14 +934,14 @@ namespace LANNOLOR.Amelia.WDEditors.PumpEditor
             this.txtEndHead.TabIndex = 29;
             this.txtEndHead.Table = "mw_Pump";
             // 
-            // lbEndSpeed
+            // lbEndHead
             // 
-            this.lbEndSpeed.AutoSize = true;
-            this.lbEndSpeed.Location = new System.Drawing.Point(3, 82);
-            this.lbEndSpeed.Name = "lbEndSpeed";
-            this.lbEndSpeed.Size = new System.Drawing.Size(80, 13);
-            this.lbEndSpeed.TabIndex = 28;
-            this.lbEndSpeed.Text = "Hight end head";
+            this.lbEndHead.AutoSize = true;
+            this.lbEndHead.Location = new System.Drawing.Point(3, 82);
+            this.lbEndHead.Name = "lbEndHead";
+            this.lbEndHead.Size = new System.Drawing.Size(80, 13);
+            this.lbEndHead.TabIndex = 28;
+            this.lbEndHead.Text = "Hight end head";
             // 
             // txtDesignFlow
             // 
@@ -1474,8 +1471,8 @@ namespace LANNOLOR.Amelia.WDEditors.PumpEditor
             this.splitContainerInput.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerLeftRight)).EndInit();
             this.splitContainerLeftRight.ResumeLayout(false);
-            this.tabPagePumpProperiesy.ResumeLayout(false);
-            this.tabPagePumpProperiesy.PerformLayout();
+            this.tabPagePumpProperties.ResumeLayout(false);
+            this.tabPagePumpProperties.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.tabControlPumpProperties)).EndInit();
             this.tabControlPumpProperties.ResumeLayout(false);
             this.tabPageTable.ResumeLayout(false);
@@ -1499,7 +1496,7 @@ namespace LANNOLOR.Amelia.WDEditors.PumpEditor
         private System.Windows.Forms.Label lbPosX;
         private LANNOLOR.Amelia.DbEditorCommon.EditorControls.EditorPointTextBox txtPosX;
         private System.Windows.Forms.Label lbPosY;
-        private DevExpress.XtraTab.XtraTabPage tabPagePumpProperiesy;
+        private DevExpress.XtraTab.XtraTabPage tabPagePumpProperties;
         private DevExpress.XtraTab.XtraTabPage tabPageRegulation;
         private LANNOLOR.Amelia.DbEditorCommon.EditorControls.EditorButtonIDsBrowser btnLibIDsBrowser;
         private LANNOLOR.Amelia.DbEditorCommon.EditorControls.EditorCheckBox ckActive;
@@ -1543,13 +1540,13 @@ namespace LANNOLOR.Amelia.WDEditors.PumpEditor
         private LANNOLOR.Amelia.DbEditorCommon.EditorControls.EditorTextBox txtEndFlow;
         private System.Windows.Forms.Label lbEndFlow;
         private LANNOLOR.Amelia.DbEditorCommon.EditorControls.EditorTextBox txtEndHead;
-        private System.Windows.Forms.Label lbEndSpeed;
+        private System.Windows.Forms.Label lbEndHead;
         private LANNOLOR.Amelia.DbEditorCommon.EditorControls.EditorTextBox txtDesignFlow;
         private System.Windows.Forms.Label lbDesignFlow;
-        private LANNOLOR.Amelia.DbEditorCommon.EditorControls.EditorButton btnConstRelativePlot;
+        private LANNOLOR.Amelia.DbEditorCommon.EditorControls.EditorButton btnTabRelativePlot;
         private LANNOLOR.Amelia.DbEditorCommon.EditorControls.EditorTextBox txtTabRelSpeed;
         private System.Windows.Forms.Label lbTabRelSpeed;
-        private LANNOLOR.Amelia.DbEditorCommon.EditorControls.EditorButton btn1PRelativeSpeed;
+        private LANNOLOR.Amelia.DbEditorCommon.EditorControls.EditorButton btn1PRelativePlot;
         private LANNOLOR.Amelia.DbEditorCommon.EditorControls.EditorTextBox txt1PRelativeSpeed;
         private System.Windows.Forms.Label lb1PRelativeSpeed;
         private LANNOLOR.Amelia.DbEditorCommon.EditorControls.EditorButton btn3PRelativePlot;
@@ -1577,10 +1574,6 @@ namespace LANNOLOR.Amelia.WDEditors.PumpEditor
         private System.Windows.Forms.Label lbCPressure;
         private LANNOLOR.Amelia.DbEditorCommon.EditorControls.EditorTextBox txtCPressure;
         private System.Windows.Forms.Label lbControlNode;
-        /// <summary>
-        /// These two buttons are protected, unlike the other controls, so derived views can reach
-        /// the downstream pipe browse and pick buttons.
-        /// </summary>
         protected LANNOLOR.Amelia.DbEditorCommon.EditorControls.EditorButtonIDsBrowser btnBrowerToPipeID;
         protected LANNOLOR.Amelia.DbEditorCommon.EditorControls.EditorButtonFeaturePicker btnPickToPipeID;
         private System.Windows.Forms.Label lbElev;

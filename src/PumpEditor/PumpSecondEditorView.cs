@@ -45,7 +45,6 @@ namespace LANNOLOR.Amelia.WDEditors.PumpEditor
             controlSeriesChart.ChartStyle.TitleVisible = false;
             controlSeriesChart.Chart.Legend.Visible = false;
             controlSeriesChart.ChartStyle.Legend.Visible = false;
-            controlSeriesChart.ChartStyle.TitleVisible = false;
 
             controlSeriesChart.TimeSeriesChartStyle.TitleVisible = false;
             controlSeriesChart.TimeSeriesChartStyle.TimeSeriesXAxis.TitleVisible = false;
@@ -54,7 +53,6 @@ namespace LANNOLOR.Amelia.WDEditors.PumpEditor
             controlSeriesChart.TimeSeriesChartStyle.TimeSeriesXAxis.TickmarksMajorSpanUnit = TimeUnitEnum.Minutes;
             controlSeriesChart.TimeSeriesChartStyle.TimeSeriesXAxis.LabelFormatDate = "";
             controlSeriesChart.TimeSeriesChartStyle.TimeSeriesXAxis.LabelFormatTime = "HH:mm";
-            controlSeriesChart.TimeSeriesChartStyle.TimeSeriesXAxis.TitleVisible = false;
             controlSeriesChart.TimeSeriesChartStyle.Legend.Visible = false;
 
             panelCurve.Controls.Add(controlSeriesChart);
