@@ -67,14 +67,14 @@ namespace LANNOLOR.Amelia.WDEditors
         private DemAllocEditorViewPresenter _presenter;
 
         private IContainer components;
-        private Label lbJunctionID;
+        private Label lbAllocType;
         private EditorPointTextBox txtPosY;
         private Label lbPosX;
         private EditorPointTextBox txtPosX;
         private Label lbPosY;
         protected EditorButtonIDsBrowser btnBrowertConnectionID;
         protected EditorButtonFeaturePicker btnPickertConnectionID;
-        private Label lbPipeID;
+        private Label lbConnectionID;
         private EditorTextBox txtConnectionID;
         private DevExpress.XtraTab.XtraTabPage tabPageConsumers;
         private Label lbMeteredDemand;
@@ -157,13 +157,12 @@ namespace LANNOLOR.Amelia.WDEditors
         #region Overridden method
 
         /// <summary>
-        /// Overridden. Call caption and database binding.
+        /// Readies the presenter, binds the controls on the first load, then removes the description tab.
         /// </summary>
-        /// <param name="e">The <see cref="T:System.EventArgs" /> that contains the event data. </param>
+        /// <param name="e">The <see cref="EventArgs" /> that contains the event data. </param>
         protected override void OnLoad(EventArgs e)
         {
-            // The presenter is readied first, because InitControls and BindConnectionIDControl
-            // query it for columns and connection data.
+            // The presenter is told the view is ready before the controls are bound.
             _presenter.OnViewReady();
             if (DataProvider != null)
             {
@@ -274,7 +273,7 @@ namespace LANNOLOR.Amelia.WDEditors
         }
         #endregion
         #region event handling
-        private void radioSourceAll_CheckedChanged(object sender, EventArgs e)
+        private void rbSourceAll_CheckedChanged(object sender, EventArgs e)
         {
             UpdateMaxDiam(); UpdateConstraints();
         }
@@ -299,7 +298,7 @@ namespace LANNOLOR.Amelia.WDEditors
             UpdateMaxDiam(); UpdateConstraints();
         }
 
-        private void chbOnlyToPipe_CheckedChanged(object sender, EventArgs e)
+        private void ckToPipeIf_CheckedChanged(object sender, EventArgs e)
         {
             UpdateConstraints();
         }
@@ -347,7 +346,7 @@ namespace LANNOLOR.Amelia.WDEditors
                 _targetPipeMuid = txtToNodeByPI.Text;
 
                 _connectionType = _GetConnectionType();
-                _networkType = _GetNetDemandNetworkType();
+                _networkType = _GetDemandNetworkType();
                 // A negative distance means no limit. The spinner's minimum is -1, so entering -1
                 // replaces the limit with 1e30, which any real distance stays below.
                 if (_maxDistNode < 0) _maxDistNode = 1e30;
@@ -383,14 +382,7 @@ namespace LANNOLOR.Amelia.WDEditors
         {
             // A diameter limit is offered only for the methods that search pipes. "To nearest
             // Node" ignores it in the UI, though the value is still passed to Geocode.
-            if (rdToNPipe.Checked || rdToNodeByNP.Checked || rdToNodeByPI.Checked)
-            {
-                this.nudMaxDiam.Enabled = true;
-            }
-            else
-            {
-                this.nudMaxDiam.Enabled = false;
-            }
+            this.nudMaxDiam.Enabled = rdToNPipe.Checked || rdToNodeByNP.Checked || rdToNodeByPI.Checked;
         }
 
         private void UpdateToNodeByPipe()
@@ -461,7 +453,7 @@ namespace LANNOLOR.Amelia.WDEditors
             UpdateAggregationControls();
         }
 
-        private void radioButton3_CheckedChanged(object sender, EventArgs e)
+        private void rbAggreMeterDemCoeffToPipe_CheckedChanged(object sender, EventArgs e)
         {
             UpdateAggregationControls();
         }
@@ -582,7 +574,7 @@ namespace LANNOLOR.Amelia.WDEditors
         /// <summary>
         /// Any choice other than "All Items" is treated as the selected items.
         /// </summary>
-        private DemandNetworkType _GetNetDemandNetworkType()
+        private DemandNetworkType _GetDemandNetworkType()
         {
             if (rbSourceAll.Checked)
             {
@@ -711,12 +703,12 @@ namespace LANNOLOR.Amelia.WDEditors
         }
         private void InitializeComponent()
         {
-            this.lbJunctionID = new System.Windows.Forms.Label();
+            this.lbAllocType = new System.Windows.Forms.Label();
             this.txtPosY = new LANNOLOR.Amelia.DbEditorCommon.EditorControls.EditorPointTextBox();
             this.lbPosX = new System.Windows.Forms.Label();
             this.txtPosX = new LANNOLOR.Amelia.DbEditorCommon.EditorControls.EditorPointTextBox();
             this.lbPosY = new System.Windows.Forms.Label();
-            this.lbPipeID = new System.Windows.Forms.Label();
+            this.lbConnectionID = new System.Windows.Forms.Label();
             this.txtConnectionID = new LANNOLOR.Amelia.DbEditorCommon.EditorControls.EditorTextBox();
             this.btnBrowertConnectionID = new LANNOLOR.Amelia.DbEditorCommon.EditorControls.EditorButtonIDsBrowser();
             this.btnPickertConnectionID = new LANNOLOR.Amelia.DbEditorCommon.EditorControls.EditorButtonFeaturePicker();
@@ -844,9 +836,9 @@ namespace LANNOLOR.Amelia.WDEditors
             this.groupBoxID.Controls.Add(this.cmbAllocType);
             this.groupBoxID.Controls.Add(this.btnBrowertConnectionID);
             this.groupBoxID.Controls.Add(this.btnPickertConnectionID);
-            this.groupBoxID.Controls.Add(this.lbPipeID);
+            this.groupBoxID.Controls.Add(this.lbConnectionID);
             this.groupBoxID.Controls.Add(this.txtConnectionID);
-            this.groupBoxID.Controls.Add(this.lbJunctionID);
+            this.groupBoxID.Controls.Add(this.lbAllocType);
             this.groupBoxID.Controls.Add(this.txtPosY);
             this.groupBoxID.Controls.Add(this.lbPosX);
             this.groupBoxID.Controls.Add(this.txtPosX);
@@ -859,9 +851,9 @@ namespace LANNOLOR.Amelia.WDEditors
             this.groupBoxID.Controls.SetChildIndex(this.txtPosX, 0);
             this.groupBoxID.Controls.SetChildIndex(this.lbPosX, 0);
             this.groupBoxID.Controls.SetChildIndex(this.txtPosY, 0);
-            this.groupBoxID.Controls.SetChildIndex(this.lbJunctionID, 0);
+            this.groupBoxID.Controls.SetChildIndex(this.lbAllocType, 0);
             this.groupBoxID.Controls.SetChildIndex(this.txtConnectionID, 0);
-            this.groupBoxID.Controls.SetChildIndex(this.lbPipeID, 0);
+            this.groupBoxID.Controls.SetChildIndex(this.lbConnectionID, 0);
             this.groupBoxID.Controls.SetChildIndex(this.btnPickertConnectionID, 0);
             this.groupBoxID.Controls.SetChildIndex(this.btnBrowertConnectionID, 0);
             this.groupBoxID.Controls.SetChildIndex(this.cmbAllocType, 0);
@@ -888,14 +880,14 @@ namespace LANNOLOR.Amelia.WDEditors
             // 
             this.splitContainerInput.Size = new System.Drawing.Size(700, 427);
             // 
-            // lbJunctionID
+            // lbAllocType
             // 
-            this.lbJunctionID.AutoSize = true;
-            this.lbJunctionID.Location = new System.Drawing.Point(24, 57);
-            this.lbJunctionID.Name = "lbJunctionID";
-            this.lbJunctionID.Size = new System.Drawing.Size(78, 13);
-            this.lbJunctionID.TabIndex = 37;
-            this.lbJunctionID.Text = "Allocation type";
+            this.lbAllocType.AutoSize = true;
+            this.lbAllocType.Location = new System.Drawing.Point(24, 57);
+            this.lbAllocType.Name = "lbAllocType";
+            this.lbAllocType.Size = new System.Drawing.Size(78, 13);
+            this.lbAllocType.TabIndex = 37;
+            this.lbAllocType.Text = "Allocation type";
             // 
             // txtPosY
             // 
@@ -937,14 +929,14 @@ namespace LANNOLOR.Amelia.WDEditors
             this.lbPosY.TabIndex = 35;
             this.lbPosY.Text = "Y";
             // 
-            // lbPipeID
+            // lbConnectionID
             // 
-            this.lbPipeID.AutoSize = true;
-            this.lbPipeID.Location = new System.Drawing.Point(256, 57);
-            this.lbPipeID.Name = "lbPipeID";
-            this.lbPipeID.Size = new System.Drawing.Size(75, 13);
-            this.lbPipeID.TabIndex = 41;
-            this.lbPipeID.Text = "Connection ID";
+            this.lbConnectionID.AutoSize = true;
+            this.lbConnectionID.Location = new System.Drawing.Point(256, 57);
+            this.lbConnectionID.Name = "lbConnectionID";
+            this.lbConnectionID.Size = new System.Drawing.Size(75, 13);
+            this.lbConnectionID.TabIndex = 41;
+            this.lbConnectionID.Text = "Connection ID";
             // 
             // txtConnectionID
             // 
@@ -1397,7 +1389,7 @@ namespace LANNOLOR.Amelia.WDEditors
             this.ckToPipeIf.TabIndex = 6;
             this.ckToPipeIf.Text = "Item can only connect to Pipe if ";
             this.ckToPipeIf.UseVisualStyleBackColor = true;
-            this.ckToPipeIf.CheckedChanged += new System.EventHandler(this.chbOnlyToPipe_CheckedChanged);
+            this.ckToPipeIf.CheckedChanged += new System.EventHandler(this.ckToPipeIf_CheckedChanged);
             // 
             // label7
             // 
@@ -1485,7 +1477,7 @@ namespace LANNOLOR.Amelia.WDEditors
             this.rbSourceAll.TabStop = true;
             this.rbSourceAll.Text = "All Items";
             this.rbSourceAll.UseVisualStyleBackColor = true;
-            this.rbSourceAll.CheckedChanged += new System.EventHandler(this.radioSourceAll_CheckedChanged);
+            this.rbSourceAll.CheckedChanged += new System.EventHandler(this.rbSourceAll_CheckedChanged);
             // 
             // tabPageAggregation
             // 
@@ -1651,7 +1643,7 @@ namespace LANNOLOR.Amelia.WDEditors
             this.rbAggreMeterDemCoeffToPipe.Text = "Aggregate metered demands to pipe demands coefficients";
             this.rbAggreMeterDemCoeffToPipe.UseCompatibleTextRendering = true;
             this.rbAggreMeterDemCoeffToPipe.UseVisualStyleBackColor = true;
-            this.rbAggreMeterDemCoeffToPipe.CheckedChanged += new System.EventHandler(this.radioButton3_CheckedChanged);
+            this.rbAggreMeterDemCoeffToPipe.CheckedChanged += new System.EventHandler(this.rbAggreMeterDemCoeffToPipe_CheckedChanged);
             // 
             // cmbPipeDemCoeff
             // 

@@ -45,14 +45,14 @@ namespace LANNOLOR.Amelia.WDEditors
 		/// </summary>
 		public List<String> GetTableColumnNames(String sTableName)
 		{
-			List<string> ColumnNames = new List<string>();
+			List<string> columnNames = new List<string>();
 
 			int iCount = DataTables.GetWDTable(sTableName).Columns.Count;
 			for (int i = 0; i < iCount; i++)
 			{
-				ColumnNames.Add(DataTables.GetWDTable(sTableName).Columns[i].Field);
+				columnNames.Add(DataTables.GetWDTable(sTableName).Columns[i].Field);
 			}
-			return ColumnNames;
+			return columnNames;
 		}
 
 		public int? GetConnectionTypeNo(String muid)
@@ -82,20 +82,18 @@ namespace LANNOLOR.Amelia.WDEditors
 
 		/// <summary>
 		/// Inserts one mw_MDemand record for each allocation row that has a junction. With
-		/// resetExisting, existing records are removed before the new ones are saved, so old and
-		/// new records are not both present afterwards.
+		/// resetExisting, those junctions' existing records are removed first; with
+		/// useDemandCategory, only those whose Category equals the junction's allocation category
+		/// (that of its last row). targetDemandCategory is not used.
 		/// </summary>
 		public bool AggregateToNodeDemands(bool resetExisting, bool useDemandCategory, String targetDemandCategory)
 		{
 			IMUTable demAllocTable = DataTables["mw_DemAlloc"];
-			List<String> muids = demAllocTable.GetMUIDs();
 
 			Dictionary<string, string> junc2CategoryDict = new Dictionary<string, string>();
 			Dictionary<string, List<string>> junc2MuidDict = new Dictionary<string, List<string>>();
 
 			ClassifyDemAllocIds(demAllocTable, junc2MuidDict, junc2CategoryDict);
-
-			var nullableModified = DataTables.UndoRedoManager;
 
 			if (resetExisting)
 			{
@@ -110,10 +108,7 @@ namespace LANNOLOR.Amelia.WDEditors
 		/// </summary>
 		public bool AssignToMultipleDemands(bool useDemandCategory)
 		{
-			var nullableModified = DataTables.UndoRedoManager;
-
 			IMUTable demAllocTable = DataTables["mw_DemAlloc"];
-			List<String> muids = demAllocTable.GetMUIDs();
 
 			Dictionary<string, string> junc2CategoryDict = new Dictionary<string, string>();
 			Dictionary<string, List<string>> junc2MuidDict = new Dictionary<string, List<string>>();
@@ -131,14 +126,12 @@ namespace LANNOLOR.Amelia.WDEditors
 		{
 			Dictionary<string, double?> pipeDemandMap = new Dictionary<string, double?>();
 
-			var nullableModified = DataTables.UndoRedoManager;
-
 			IMUTable demAllocTable = DataTables["mw_DemAlloc"];
-			List<String> DemAllocMuids = demAllocTable.GetMUIDs();
+			List<String> demAllocMuids = demAllocTable.GetMUIDs();
 
 			double? dblDemand;
 			string sPipeID;
-			foreach (string muid in DemAllocMuids)
+			foreach (string muid in demAllocMuids)
 			{
 				dblDemand = demAllocTable.GetDouble(muid, demandField);
 				sPipeID = demAllocTable.GetString(muid, "PipeID");
@@ -148,7 +141,7 @@ namespace LANNOLOR.Amelia.WDEditors
 				// Rows that share a PipeID accumulate into one entry.
 				if (pipeDemandMap.ContainsKey(sPipeID))
 				{
-					pipeDemandMap[sPipeID] = (pipeDemandMap[sPipeID] + dblDemand);
+					pipeDemandMap[sPipeID] = pipeDemandMap[sPipeID] + dblDemand;
 				}
 				else
 				{
@@ -194,8 +187,6 @@ namespace LANNOLOR.Amelia.WDEditors
 		/// </summary>
 		bool setPipeCoefficients(Dictionary<string, double?> pipeDemandMap, bool resetExisting, string coefficientField)
 		{
-			var nullableModified = DataTables.UndoRedoManager;
-
 			bool retVal = true;
 			IMUTable pipeTable = DataTables["mw_Pipe"];
 
@@ -222,8 +213,6 @@ namespace LANNOLOR.Amelia.WDEditors
 
 		bool removeFromMDemands(Dictionary<string, string> junc2CategoryDict, bool useCategory)
 		{
-			var nullableModified = DataTables.UndoRedoManager;
-
 			IMUTable mDemandTable = DataTables["mw_MDemand"];
 
 			List<String> muids = mDemandTable.GetMUIDs();
@@ -233,10 +222,10 @@ namespace LANNOLOR.Amelia.WDEditors
 				String dmdCategory = mDemandTable.GetString(mDemId, "Category");
 				if (juncId != null && junc2CategoryDict.ContainsKey(juncId))
 				{
-					string junAllCategory = junc2CategoryDict[juncId];
+					string junctionCategory = junc2CategoryDict[juncId];
 					if (useCategory)
 					{
-						if (junAllCategory != dmdCategory)
+						if (junctionCategory != dmdCategory)
 						{
 							continue;
 						}
@@ -253,37 +242,33 @@ namespace LANNOLOR.Amelia.WDEditors
 		/// </summary>
 		bool saveToMDemands(IMUTable demAllocTable, Dictionary<string, List<String>> demandContainer, bool useCategory)
 		{
-			bool retVal = true;
-
-			var nullableModified = DataTables.UndoRedoManager;
-
 			IMUTable mDemandTable = DataTables["mw_MDemand"];
 
-			foreach (KeyValuePair<String, List<String>> junDemThing in demandContainer)
+			foreach (KeyValuePair<String, List<String>> junctionEntry in demandContainer)
 			{
-				List<String> junDemInfo = junDemThing.Value;
-				foreach (string demAllocMuid in junDemInfo)
+				List<String> demAllocMuids = junctionEntry.Value;
+				foreach (string demAllocMuid in demAllocMuids)
 				{
-					Dictionary<string, object> mDemanRecord = new Dictionary<string, object>();
+					Dictionary<string, object> mDemandRecord = new Dictionary<string, object>();
 
-					if (!String.IsNullOrEmpty(junDemThing.Key))
+					if (!String.IsNullOrEmpty(junctionEntry.Key))
 					{
-						mDemanRecord.Add("JunctionID", junDemThing.Key);
+						mDemandRecord.Add("JunctionID", junctionEntry.Key);
 					}
 
 					double? dblDemand = demAllocTable.GetDouble(demAllocMuid, "Demand");
-					mDemanRecord.Add("Demand", dblDemand);
+					mDemandRecord.Add("Demand", dblDemand);
 
 					String sDemCategory = demAllocTable.GetString(demAllocMuid, "Dem_category");
 					if (!String.IsNullOrEmpty(sDemCategory))
 					{
-						mDemanRecord.Add("Category", sDemCategory);
+						mDemandRecord.Add("Category", sDemCategory);
 					}
 
 					String sPatternID = demAllocTable.GetString(demAllocMuid, "Pattern");
 					if (!String.IsNullOrEmpty(sPatternID))
 					{
-						mDemanRecord.Add("PatternID", sPatternID);
+						mDemandRecord.Add("PatternID", sPatternID);
 					}
 
 					IMUData rowData = mDemandTable.CreateRowData();
@@ -291,11 +276,11 @@ namespace LANNOLOR.Amelia.WDEditors
 					// the data source by its MUID.
 					mDemandTable.Insert(rowData);
 
-					mDemandTable.DataTables.DataSource.SetValuesOfActive("mw_MDemand", rowData.MUID, mDemanRecord);
+					mDemandTable.DataTables.DataSource.SetValuesOfActive("mw_MDemand", rowData.MUID, mDemandRecord);
 				}
 			}
 
-			return retVal;
+			return true;
 		}
 
 	}

@@ -127,7 +127,7 @@ namespace LANNOLOR.Amelia.WDEditors
         /// <param name="sender"></param>
         /// <param name="args"></param>
         [EventSubscription("DataTablesValidationUpdated", ThreadOption.UserInterface)]
-        public void OnDbTableValidationUpdated(object sender, Infrastructure.Interface.EventArgs<List<TableValidationInfo>> args)
+        public void OnDbTableValidationUpdated(object sender, EventArgs<List<TableValidationInfo>> args)
         {
             if(args == null || !IsWD)
                 return;
@@ -142,7 +142,7 @@ namespace LANNOLOR.Amelia.WDEditors
         }
 
         [EventSubscription("DataTablesValidationCompleted", ThreadOption.UserInterface)]
-        public void OnDataTablesValidationCompleted(object sender, Infrastructure.Interface.EventArgs<IEnumerable<IMUTable>> args)
+        public void OnDataTablesValidationCompleted(object sender, EventArgs<IEnumerable<IMUTable>> args)
         {
             if(args == null || !IsWD)
                 return;
@@ -163,7 +163,7 @@ namespace LANNOLOR.Amelia.WDEditors
         }
 
         [EventSubscription("MapNodePickedup", ThreadOption.UserInterface)]
-        public void OnMapObjectIdPickedup(object sender, Infrastructure.Interface.EventArgs<string> e)
+        public void OnMapObjectIdPickedup(object sender, EventArgs<string> e)
         {
             EditorButtonFeaturePicker.OnMapNodePickedup(sender, e);
         }
@@ -191,7 +191,7 @@ namespace LANNOLOR.Amelia.WDEditors
         /// <param name="sender"></param>
         /// <param name="arg"></param>
         [EventSubscription("AddUserDefinedColumnUI", ThreadOption.UserInterface)]
-        public void OnAddUserDefinedColumnUI(object sender, Infrastructure.Interface.EventArgs<IEnumerable<UserDefinedColumnData>> arg)
+        public void OnAddUserDefinedColumnUI(object sender, EventArgs<IEnumerable<UserDefinedColumnData>> arg)
         {
             if (arg.Data == null)
                 return;

@@ -36,12 +36,12 @@ namespace LANNOLOR.Amelia.WDEditors.Services
         #region Public Methods
 
         /// <summary>
-        /// Gets the target package view associated with specified object type.
+        /// Gets the names of the editor views that show the specified database table.
         /// </summary>
-        /// <param name="tableName">object id</param>
+        /// <param name="tableName">database table name</param>
         /// <returns>view names</returns>
         /// <remarks>
-        /// One object type may be associated with more than one view
+        /// One table may be associated with more than one view
         /// </remarks>
         public string[] GetViewNameFromTable(string tableName)
         {
@@ -125,8 +125,7 @@ namespace LANNOLOR.Amelia.WDEditors.Services
                     return _workItem.SmartParts.AddNew<PumpStationsEditorView>(viewName);
             }
 
-            // An unknown name logs a warning and returns null. This includes names like
-            // MDemandEditorView that GetViewNameFromTable can return but that have no case here.
+            // An unknown name logs a warning and returns null.
             ILogService log = _workItem.Services.Get<ILogService>();
             log.AddToView(string.Format("WD editor '{0}' has not been implemented yet.", viewName), TraceEventType.Warning);
 
@@ -146,11 +145,9 @@ namespace LANNOLOR.Amelia.WDEditors.Services
             if(viewName == null)
                 return null;
 
-            //return existed view
-            object retView = WorkItem.SmartParts.Contains(viewName) ? WorkItem.SmartParts[viewName] : CreateViewFromName(viewName);
             // Returns the existing view if one is registered under this name, otherwise a newly
             // created one, which may be null for an unknown name.
-            return retView;
+            return WorkItem.SmartParts.Contains(viewName) ? WorkItem.SmartParts[viewName] : CreateViewFromName(viewName);
         }
         #endregion
     }
