@@ -53,7 +53,6 @@ namespace LANNOLOR.Amelia.WDEditors
 			// placed on the master editor's demand page, so junction demands appear on that page.
 			if (!this.Loaded)
 			{
-				//this is, in order to have junction demands in the second editor when the view is loaded.
 				if (doubleGridSplitContainer.Panel2.Controls.Contains(junctionSecondEditorView))
 				{
 					doubleGridSplitContainer.Panel2.Controls.Remove(junctionSecondEditorView);

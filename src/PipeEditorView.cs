@@ -54,8 +54,8 @@ namespace LANNOLOR.Amelia.WDEditors
 
             // B2 supports double tab, i.e. each tab has a secondary tab that shows when the tab is in focus. 
             // We cannot support this using the current DevExpress controls, so we improvise: 
-            // When the first time view is loaded, move the "secondary tab" gridview away from the GridSplitContainer2.
-            // It will later be put back when the "secondary tab" is focused.
+            // When the view is first loaded, move the "secondary tab" gridview out of doubleGridSplitContainer.Panel2
+            // onto the master editor's Regulation tab, where it shows when that tab is selected.
             if (!Loaded && doubleGridSplitContainer.Panel2.Controls.Contains(pipeSecondEditorView))
             {
                 // Runs only on the first load, while the second grid is still in Panel2. After the

@@ -49,8 +49,7 @@ namespace LANNOLOR.Amelia.WDEditors
         {
             // The pipe table must also implement IMUGeomTable to supply geometry.
             var geomprovider = DataTables["mw_Pipe"] as IMUGeomTable;
-            var p = geomprovider.GetGeometry(muid);
-            return p;
+            return geomprovider.GetGeometry(muid);
         }
 
         public double? GetLength(string muid)
@@ -65,7 +64,7 @@ namespace LANNOLOR.Amelia.WDEditors
 
         /// <summary>
         /// The out parameters are declared toNode first, then fromNode, which is the reverse of the
-        /// order they are read in. Callers must match by name.
+        /// order they are read in, so the first out argument receives the to-node.
         /// </summary>
         public void GetEndPoints(string muid, out string toNode, out string fromNode)
         {
@@ -73,7 +72,7 @@ namespace LANNOLOR.Amelia.WDEditors
             toNode = DataTables["mw_Pipe"].GetString(muid, "_ToNodeID");
         }
 
-        internal ISmartPartInfo GetSmartPartInfo(System.Type smartPartInfoType)
+        internal ISmartPartInfo GetSmartPartInfo(Type smartPartInfoType)
         {
             // smartPartInfoType must have a public parameterless constructor and implement
             // ISmartPartInfo, or this call or the cast throws.

@@ -25,7 +25,7 @@ namespace LANNOLOR.Amelia.WDEditors.JunctionEditor
         private DevExpress.XtraTab.XtraTabPage tabPageDemand;
         private DevExpress.XtraTab.XtraTabPage tabPageEmitter;
         private NetworkElementSchema networkElementSchema;
-        private Label labelBasinGeom;
+        private Label lbDemandCoeff;
         private EditorTextBox txtSurfElev;
         private EditorTextBox txtMinPre;
         private Label lbSurfElev;
@@ -80,7 +80,7 @@ namespace LANNOLOR.Amelia.WDEditors.JunctionEditor
 
         public bool MoveControl2DemandPage(Control control)
         {
-            // Move it back to the DemandPage
+            // Host the control on the Demand page, replacing anything already there
             tabPageDemand.Controls.Clear();
             control.Dock = DockStyle.Fill;
             tabPageDemand.Controls.Add(control);
@@ -130,14 +130,14 @@ namespace LANNOLOR.Amelia.WDEditors.JunctionEditor
         {
             if (dataRow != null)
             {
-                string rectmuid = dataRow["MUID"] as string;
+                string muid = dataRow["MUID"] as string;
                 // This calls the presenter, so Presenter must be set before a row is selected. A
                 // null MUID is passed on unchecked.
-                List<Point2D> nodePolygon = _presenter.GetGeometry(rectmuid);
+                List<Point2D> nodePolygon = _presenter.GetGeometry(muid);
 
                 // A junction is drawn as a single node, so both connection dictionaries are passed
                 // empty.
-                networkElementSchema.UpdateNodeSchema(rectmuid, nodePolygon, new Dictionary<string, List<Point2D>>(), new Dictionary<string, List<Point2D>>());
+                networkElementSchema.UpdateNodeSchema(muid, nodePolygon, new Dictionary<string, List<Point2D>>(), new Dictionary<string, List<Point2D>>());
             }
             else
             {
@@ -155,7 +155,7 @@ namespace LANNOLOR.Amelia.WDEditors.JunctionEditor
             this.tabPageGeometry = new DevExpress.XtraTab.XtraTabPage();
             this.networkElementSchema = new LANNOLOR.Amelia.DbEditorCommon.EditorControls.NetworkElementSchema();
             this.txtDemandCoeff = new LANNOLOR.Amelia.DbEditorCommon.EditorControls.EditorTextBox();
-            this.labelBasinGeom = new System.Windows.Forms.Label();
+            this.lbDemandCoeff = new System.Windows.Forms.Label();
             this.txtSurfElev = new LANNOLOR.Amelia.DbEditorCommon.EditorControls.EditorTextBox();
             this.txtMinPre = new LANNOLOR.Amelia.DbEditorCommon.EditorControls.EditorTextBox();
             this.lbSurfElev = new System.Windows.Forms.Label();
@@ -278,7 +278,7 @@ namespace LANNOLOR.Amelia.WDEditors.JunctionEditor
             // 
             this.tabPageGeometry.Controls.Add(this.networkElementSchema);
             this.tabPageGeometry.Controls.Add(this.txtDemandCoeff);
-            this.tabPageGeometry.Controls.Add(this.labelBasinGeom);
+            this.tabPageGeometry.Controls.Add(this.lbDemandCoeff);
             this.tabPageGeometry.Controls.Add(this.txtSurfElev);
             this.tabPageGeometry.Controls.Add(this.txtMinPre);
             this.tabPageGeometry.Controls.Add(this.lbSurfElev);
@@ -309,14 +309,14 @@ namespace LANNOLOR.Amelia.WDEditors.JunctionEditor
             this.txtDemandCoeff.Table = "mw_Junction";
             this.txtDemandCoeff.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // labelBasinGeom
+            // lbDemandCoeff
             // 
-            this.labelBasinGeom.AutoSize = true;
-            this.labelBasinGeom.Location = new System.Drawing.Point(138, 137);
-            this.labelBasinGeom.Name = "labelBasinGeom";
-            this.labelBasinGeom.Size = new System.Drawing.Size(99, 13);
-            this.labelBasinGeom.TabIndex = 16;
-            this.labelBasinGeom.Text = "Demand coefficient";
+            this.lbDemandCoeff.AutoSize = true;
+            this.lbDemandCoeff.Location = new System.Drawing.Point(138, 137);
+            this.lbDemandCoeff.Name = "lbDemandCoeff";
+            this.lbDemandCoeff.Size = new System.Drawing.Size(99, 13);
+            this.lbDemandCoeff.TabIndex = 16;
+            this.lbDemandCoeff.Text = "Demand coefficient";
             // 
             // txtSurfElev
             // 

@@ -47,7 +47,7 @@ namespace LANNOLOR.Amelia.WDEditors.JunctionEditor
             IMUTable junctionTable = DataProvider.MuTables["mw_Junction"];
 
             // Initialize the button for picking a junction
-            bntJunctionPicker.Initialize(base.EditorShell, WorkItem, txtJunctionID, junctionTable);
+            bntJunctionPicker.Initialize(EditorShell, WorkItem, txtJunctionID, junctionTable);
 
             // Setup the pattern table selector button
             btnPatternBrower.Setup(txtPattern, DataProvider.MuTables["ms_DPPattern"], "PatternID", null, null, null,

@@ -1,10 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Common = LANNOLOR.Amelia.DbEditorCommon.EditorControls;
-using AppCommon = LANNOLOR.Amelia.DbEditorCommon.DataSource;
-using InterfaceSystem = LANNOLOR.Amelia.DbEditorCommon.Interface;
-using SystemInterface = LANNOLOR.Amelia.DbEditorCommon.Interface;
+using LANNOLOR.Amelia.DbEditorCommon.DataSource;
 using System.Data;
 using LANNOLOR.Amelia.DataModule.Interface.Services;
 using LANNOLOR.Amelia.WDEditors.Properties;
@@ -66,11 +63,11 @@ namespace LANNOLOR.Amelia.WDEditors.PipeEditor
             cmbAllTimeUnit.ValueMember = "Value";
             // This dereferences _presenter, so Presenter must be assigned before the control
             // loads. Otherwise this line throws.
-            cmbAllTimeUnit.DataSource = DbEditorCommon.DataSource.Choice.GetChoices(_presenter.DataTables.GetDomain("mw_Control", "TimeUnitsNo"));
+            cmbAllTimeUnit.DataSource = Choice.GetChoices(_presenter.DataTables.GetDomain("mw_Control", "TimeUnitsNo"));
 
             cmbClockTimeUnit.DisplayMember = "Name";
             cmbClockTimeUnit.ValueMember = "Value";
-            cmbClockTimeUnit.DataSource = DbEditorCommon.DataSource.Choice.GetChoices(_presenter.DataTables.GetDomain("mw_Control", "ClockTimeUnitsNo"));
+            cmbClockTimeUnit.DataSource = Choice.GetChoices(_presenter.DataTables.GetDomain("mw_Control", "ClockTimeUnitsNo"));
 
 
             // The control node can be chosen only from junctions and tanks. The picker and the ID
@@ -634,6 +631,6 @@ namespace LANNOLOR.Amelia.WDEditors.PipeEditor
         private LANNOLOR.Amelia.DbEditorCommon.EditorControls.EditorTextBox txtAllTime;
         private System.Windows.Forms.Panel pannelSetting;
         private System.Windows.Forms.Panel panelCondition;
+        #endregion
     }
-    #endregion
 }
