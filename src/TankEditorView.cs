@@ -88,8 +88,8 @@ namespace LANNOLOR.Amelia.WDEditors
         {
             // Tank type values are stored as strings: "0" enables only the reservoir page and "1"
             // only the tank page. Any other value, or a null selection, disables both pages.
-            this.tabPageResevoirProperties.PageEnabled = cmbTankType.SelectedValue as string == "0"; //0 value is  Reservoir
-            this.tabPageTankProperties.PageEnabled = cmbTankType.SelectedValue as string == "1"; //1 value is  TANK
+            this.tabPageResevoirProperties.PageEnabled = cmbTankType.SelectedValue as string == "0";
+            this.tabPageTankProperties.PageEnabled = cmbTankType.SelectedValue as string == "1";
         }
 
         private void rbMixModelNo0_CheckedChanged(object sender,EventArgs e)
@@ -145,7 +145,7 @@ namespace LANNOLOR.Amelia.WDEditors
             if(!int.TryParse(Convert.ToString(cmbTankGeometry.SelectedValue),out geometryType))
                 return;
             // Geometry codes 0, 1 and 2 select the diameter, rectangle and table pages. Other
-            // codes change nothing, so the page set in the designer stays selected.
+            // codes change nothing, so the page and picture already shown stay.
             switch(geometryType)
             {
                 case 0:

@@ -57,7 +57,7 @@ namespace LANNOLOR.Amelia.WDEditors
         /// <returns></returns>
         public int? GetTankType(string muid)
         {
-            // Returns null when the row or its TypeNo value has none.
+            // Returns null when the row is missing or has no TypeNo value.
             return DataTables["mw_Tank"].GetInt(muid, "TypeNo");
         }
 

@@ -16,7 +16,7 @@ namespace LANNOLOR.Amelia.WDEditors
         public ValveEditorView()
         {
             InitializeComponent();
-            // The control grid stays hidden until shown on demand.
+            // The second panel stays collapsed; OnLoad moves the control editor onto the master's Regulation tab.
             doubleGridSplitContainer.Panel2Collapsed = true;
             masterEditor = valveMasterEditorView;
             secondEditor = valveSecondEditorView;
@@ -26,8 +26,8 @@ namespace LANNOLOR.Amelia.WDEditors
 
         protected override void OnLoad(EventArgs e)
         {
-            // The presenter is readied before the second view is moved, so its grids are set up
-            // before the base load runs.
+            // The presenter is told the view is ready before the second view is moved and the base
+            // load runs.
             _presenter.OnViewReady();
             // The second view is moved only once, on the first load, into a place chosen by the
             // master view.

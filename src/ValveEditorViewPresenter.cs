@@ -57,7 +57,7 @@ namespace LANNOLOR.Amelia.WDEditors
         }
 
         /// <summary>
-        /// Gets the valve curve series for the specified muid.
+        /// Looks up the valve's curve ID; no curve series is built from it yet, so this returns null.
         /// </summary>
         /// <param name="muid"></param>
         /// <returns></returns>
@@ -65,7 +65,6 @@ namespace LANNOLOR.Amelia.WDEditors
         {
             TimeSeriesData data = null;
             string curveID = GetValveCurveID(muid);
-            if (curveID == null) return data;
             return data;
         }
 
@@ -147,9 +146,8 @@ namespace LANNOLOR.Amelia.WDEditors
                     double x1, x2;
                     if (!Double.TryParse(xStr1, out x1)) continue;
                     if (!Double.TryParse(xStr2, out x2)) continue;
-                    DateTime time;
                     double offsetHour = clockTimeUnit == 0 ? 0 : 12;
-                    time = baseTime.AddHours(x1 % 12 + offsetHour);
+                    DateTime time = baseTime.AddHours(x1 % 12 + offsetHour);
                     time = time.AddMinutes(x2);
 
                     // Points are added in row order and are not sorted, so out-of-order rules give

@@ -37,7 +37,7 @@ namespace LANNOLOR.Amelia.WDEditors.ValveEditor
             valveSeriesChart.Dock = DockStyle.Fill;
 
             // The chart stays hidden until a curve has been plotted.
-            valveSeriesChart.Visible = false; // default is hide
+            valveSeriesChart.Visible = false;
         }
 
         #endregion
@@ -69,7 +69,7 @@ namespace LANNOLOR.Amelia.WDEditors.ValveEditor
             base.OnClearViewData();
         }
 
-        protected override void OnGridCurrentRowChanged(System.Data.DataRow currentRow)
+        protected override void OnGridCurrentRowChanged(DataRow currentRow)
         {
             // A null row means nothing is selected, so the schema is cleared instead of redrawn.
             UpdateSchema(currentRow == null);
@@ -78,7 +78,7 @@ namespace LANNOLOR.Amelia.WDEditors.ValveEditor
 
         protected override void OnDbGridUpdated(DbAction action, string[] muids)
         {
-            // update schema view when valve editor's data changed, such as valve's status is changed,valve's tapercode is changed
+            // update schema view when valve editor's data changed, such as valve's status or type is changed
             DataRow dr = DataProvider.GetDataRow(EditorDbGrid.CurrentRowIndex);
             // The grid reports changes as an array of MUIDs; the schema is redrawn only when the
             // row shown in the editor is among them, so edits to other valves leave it as it is.

@@ -40,14 +40,12 @@ namespace LANNOLOR.Amelia.WDEditors.ValveEditor
             controlSeriesChart.ChartStyle.TitleVisible = false;
             controlSeriesChart.Chart.Legend.Visible = false;
             controlSeriesChart.ChartStyle.Legend.Visible = false;
-            controlSeriesChart.ChartStyle.TitleVisible = false;
             controlSeriesChart.TimeSeriesChartStyle.TitleVisible = false;
             controlSeriesChart.TimeSeriesChartStyle.TimeSeriesXAxis.TitleVisible = false;
             // Hourly ticks with an empty date format show only HH:mm, for example 06:00, 07:00.
             controlSeriesChart.TimeSeriesChartStyle.TimeSeriesXAxis.TickmarksMajorSpanUnit = LANNOLOR.Chart.TimeSeries.TimeUnitEnum.Hour;
             controlSeriesChart.TimeSeriesChartStyle.TimeSeriesXAxis.LabelFormatDate = "";
             controlSeriesChart.TimeSeriesChartStyle.TimeSeriesXAxis.LabelFormatTime = "HH:mm";
-            controlSeriesChart.TimeSeriesChartStyle.TimeSeriesXAxis.TitleVisible = false;
             controlSeriesChart.TimeSeriesChartStyle.Legend.Visible = false;
             this.panelCurve.Controls.Add(controlSeriesChart);
         }
@@ -99,8 +97,8 @@ namespace LANNOLOR.Amelia.WDEditors.ValveEditor
             // Limits the node picker and ID browser to junction and tank records.
             IMUTable[] defaultTables = new IMUTable[]
                                                     {
-                                                         base.DataProvider.MuTables["mw_Junction"],
-                                                         base.DataProvider.MuTables["mw_Tank"]
+                                                         this.DataProvider.MuTables["mw_Junction"],
+                                                         this.DataProvider.MuTables["mw_Tank"]
                                                     };
             this.bntNodePicker.Initialize(this.EditorShell, this.WorkItem, this.txtControlNode, defaultTables);
             this.bntNodeIDBrower.Setup(this.txtControlNode, defaultTables);
@@ -143,7 +141,7 @@ namespace LANNOLOR.Amelia.WDEditors.ValveEditor
 
         private void btnJunctionBrower_SelectorCallBack(object sender, EventArgs<string> e)
         {
-            base.DataProvider.ReloadMuids();
+            this.DataProvider.ReloadMuids();
             this.EditorDbGrid.RefreshGrid();
         }
 

@@ -51,11 +51,6 @@ namespace LANNOLOR.Amelia.WDEditors.Views.PatternEditor
         }
        
 
-        protected override void OnLoad(EventArgs e)
-        {
-            base.OnLoad(e);
-        }
-
         /// <summary>
         /// The designer never assigns components here, so it can stay null. The null check guards
         /// that, and base.Dispose releases the inherited controls.
