@@ -53,10 +53,10 @@ namespace LANNOLOR.Amelia.WDEditors.Tests
             AssertRows(host, "mw_Pipe", master);
 
             Select(master, "P4");
-            Assert.False(Field<EditorCheckBox>(master, "ckCkeckValue").Enabled);
+            Assert.False(Field<EditorCheckBox>(master, "ckCheckValve").Enabled);
 
             Select(master, "P1");
-            Assert.True(Field<EditorCheckBox>(master, "ckCkeckValue").Enabled);
+            Assert.True(Field<EditorCheckBox>(master, "ckCheckValve").Enabled);
             Assert.Equal("100", Field<EditorTextBox>(master, "txtLength").Text);
             Assert.Equal("0.2", Field<EditorTextBox>(master, "txtDiameter").Text);
             Assert.Equal("Pipe", Field<NetworkElementSchema>(master, "networkElementSchema").Drawn);

@@ -33,7 +33,7 @@ namespace LANNOLOR.Amelia.WDEditors.PipeEditor
         private XtraTabPage tabPageWaterQuality;
         private Label lbWallThickness;
         private EditorCheckBox ckClose;
-        private EditorCheckBox ckCkeckValue;
+        private EditorCheckBox ckCheckValve;
         private EditorTextBox txtCalcDiameter;
         private EditorTextBox txtDiameter;
         private EditorTextBox txtCalcLength;
@@ -115,7 +115,7 @@ namespace LANNOLOR.Amelia.WDEditors.PipeEditor
             // The check-valve box is disabled while StatusNo is "1", the same value ckClose writes
             // when checked, so a closed pipe cannot have its check-valve flag edited. This keeps
             // the rule in step on row change, since CheckedChanged alone covers only user toggles.
-            ckCkeckValue.Enabled = Convert.ToString(currentRow["StatusNo"]) != "1";
+            ckCheckValve.Enabled = Convert.ToString(currentRow["StatusNo"]) != "1";
             UpdateSchemaNode(currentRow);
 
             base.OnGridCurrentRowChanged(currentRow);
@@ -218,7 +218,7 @@ namespace LANNOLOR.Amelia.WDEditors.PipeEditor
         {
             // Checking Close, which stores "1" in StatusNo, locks the check-valve box. Unchecking
             // it unlocks the box again.
-            ckCkeckValue.Enabled = !ckClose.Checked;
+            ckCheckValve.Enabled = !ckClose.Checked;
         }
         #region Component Designer generated code
 
@@ -239,7 +239,7 @@ namespace LANNOLOR.Amelia.WDEditors.PipeEditor
             tabPageGeometry = new DevExpress.XtraTab.XtraTabPage();
             networkElementSchema = new LANNOLOR.Amelia.DbEditorCommon.EditorControls.NetworkElementSchema();
             ckClose = new LANNOLOR.Amelia.DbEditorCommon.EditorControls.EditorCheckBox();
-            ckCkeckValue = new LANNOLOR.Amelia.DbEditorCommon.EditorControls.EditorCheckBox();
+            ckCheckValve = new LANNOLOR.Amelia.DbEditorCommon.EditorControls.EditorCheckBox();
             txtCalcDiameter = new LANNOLOR.Amelia.DbEditorCommon.EditorControls.EditorTextBox();
             txtDiameter = new LANNOLOR.Amelia.DbEditorCommon.EditorControls.EditorTextBox();
             txtCalcLength = new LANNOLOR.Amelia.DbEditorCommon.EditorControls.EditorTextBox();
@@ -501,7 +501,7 @@ namespace LANNOLOR.Amelia.WDEditors.PipeEditor
             // 
             tabPageGeometry.Controls.Add(this.networkElementSchema);
             tabPageGeometry.Controls.Add(this.ckClose);
-            tabPageGeometry.Controls.Add(this.ckCkeckValue);
+            tabPageGeometry.Controls.Add(this.ckCheckValve);
             tabPageGeometry.Controls.Add(this.txtCalcDiameter);
             tabPageGeometry.Controls.Add(this.txtDiameter);
             tabPageGeometry.Controls.Add(this.txtCalcLength);
@@ -539,22 +539,22 @@ namespace LANNOLOR.Amelia.WDEditors.PipeEditor
             this.ckClose.ValueCtrl = null;
             this.ckClose.CheckedChanged += new System.EventHandler(this.ckClose_CheckedChanged);
             // 
-            // ckCkeckValue
+            // ckCheckValve
             // 
-            this.ckCkeckValue.AutoSize = true;
-            this.ckCkeckValue.BindTableField = "CVNo";
-            this.ckCkeckValue.CheckValue = "1";
-            this.ckCkeckValue.CtrlBindToCheck = false;
-            this.ckCkeckValue.DependentMuid = null;
-            this.ckCkeckValue.Location = new System.Drawing.Point(412, 108);
-            this.ckCkeckValue.Name = "ckCkeckValue";
-            this.ckCkeckValue.Size = new System.Drawing.Size(84, 17);
-            this.ckCkeckValue.TabIndex = 30;
-            this.ckCkeckValue.Table = "mw_Pipe";
-            this.ckCkeckValue.Text = "Check value";
-            this.ckCkeckValue.UnCheckValue = "0";
-            this.ckCkeckValue.UseVisualStyleBackColor = true;
-            this.ckCkeckValue.ValueCtrl = null;
+            this.ckCheckValve.AutoSize = true;
+            this.ckCheckValve.BindTableField = "CVNo";
+            this.ckCheckValve.CheckValue = "1";
+            this.ckCheckValve.CtrlBindToCheck = false;
+            this.ckCheckValve.DependentMuid = null;
+            this.ckCheckValve.Location = new System.Drawing.Point(412, 108);
+            this.ckCheckValve.Name = "ckCheckValve";
+            this.ckCheckValve.Size = new System.Drawing.Size(84, 17);
+            this.ckCheckValve.TabIndex = 30;
+            this.ckCheckValve.Table = "mw_Pipe";
+            this.ckCheckValve.Text = "Check value";
+            this.ckCheckValve.UnCheckValue = "0";
+            this.ckCheckValve.UseVisualStyleBackColor = true;
+            this.ckCheckValve.ValueCtrl = null;
             // 
             // txtCalcDiameter
             // 
