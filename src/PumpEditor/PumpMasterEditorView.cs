@@ -181,7 +181,7 @@ namespace LANNOLOR.Amelia.WDEditors.PumpEditor
             networkElementSchema.UpdateStructureSchema(null, null, null, null, false, false);
         }
 
-        private void btnConstRelativePlot_Click(object sender, EventArgs e)
+        private void btnTabRelativePlot_Click(object sender, EventArgs e)
         {
             PlotQH();
         }
@@ -191,7 +191,7 @@ namespace LANNOLOR.Amelia.WDEditors.PumpEditor
             PlotQH();
         }
 
-        private void btn1PRelativeSpeed_Click(object sender, EventArgs e)
+        private void btn1PRelativePlot_Click(object sender, EventArgs e)
         {
             PlotQH();
         }
@@ -660,7 +660,7 @@ namespace LANNOLOR.Amelia.WDEditors.PumpEditor
             this.btnTabRelativePlot.Table = null;
             this.btnTabRelativePlot.Text = "Plot";
             this.btnTabRelativePlot.UseVisualStyleBackColor = true;
-            this.btnTabRelativePlot.Click += new System.EventHandler(this.btnConstRelativePlot_Click);
+            this.btnTabRelativePlot.Click += new System.EventHandler(this.btnTabRelativePlot_Click);
             // 
             // txtTabRelSpeed
             // 
@@ -790,7 +790,7 @@ namespace LANNOLOR.Amelia.WDEditors.PumpEditor
             this.btn1PRelativePlot.Table = null;
             this.btn1PRelativePlot.Text = "Plot";
             this.btn1PRelativePlot.UseVisualStyleBackColor = true;
-            this.btn1PRelativePlot.Click += new System.EventHandler(this.btn1PRelativeSpeed_Click);
+            this.btn1PRelativePlot.Click += new System.EventHandler(this.btn1PRelativePlot_Click);
             // 
             // txt1PRelativeSpeed
             // 
