@@ -52,7 +52,7 @@ namespace Microsoft.Practices.CompositeUI
             {
                 foreach (EventSubscriptionAttribute subscription in method.GetCustomAttributes(typeof(EventSubscriptionAttribute), true))
                 {
-                    workItem.EventTopics[subscription.Topic].AddSubscription(built, method);
+                    workItem.EventTopics[subscription.Topic].AddSubscription(built, method, subscription.ThreadOption);
                 }
             }
 

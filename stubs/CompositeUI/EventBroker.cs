@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace Microsoft.Practices.CompositeUI.EventBroker
@@ -22,7 +23,7 @@ namespace Microsoft.Practices.CompositeUI.EventBroker
         }
 
         /// <summary>
-        /// Subscribes to the topic on the given thread (this stand-in always calls on the publisher's thread).
+        /// Subscribes to the topic on the given thread (this stand-in calls a background subscriber on the publisher's thread).
         /// </summary>
         public EventSubscriptionAttribute(string topic, ThreadOption threadOption)
         {
@@ -46,7 +47,8 @@ namespace Microsoft.Practices.CompositeUI.EventBroker
     /// </summary>
     public class EventTopic
     {
-        private readonly List<(object Subscriber, MethodInfo Method)> _subscriptions = new List<(object Subscriber, MethodInfo Method)>();
+        private readonly List<(object Subscriber, MethodInfo Method, Thread Thread, SynchronizationContext Context)> _subscriptions =
+            new List<(object Subscriber, MethodInfo Method, Thread Thread, SynchronizationContext Context)>();
 
         internal EventTopic()
         {
@@ -54,12 +56,13 @@ namespace Microsoft.Practices.CompositeUI.EventBroker
 
         /// <summary>
         /// Calls, synchronously and in subscription order, every subscriber whose second
-        /// parameter accepts <paramref name="e"/>. Disposed controls are dropped. An exception of
-        /// a subscriber propagates as thrown.
+        /// parameter accepts <paramref name="e"/>: on the firing thread, or, for a user interface
+        /// subscriber fired from another thread, handed over to the thread that subscribed it.
+        /// Disposed controls are dropped. An exception of a subscriber propagates as thrown.
         /// </summary>
         public void Fire(object sender, EventArgs e)
         {
-            foreach ((object Subscriber, MethodInfo Method) subscription in _subscriptions.ToArray())
+            foreach ((object Subscriber, MethodInfo Method, Thread Thread, SynchronizationContext Context) subscription in _subscriptions.ToArray())
             {
                 Control control = subscription.Subscriber as Control;
                 if (control != null && control.IsDisposed)
@@ -69,21 +72,31 @@ namespace Microsoft.Practices.CompositeUI.EventBroker
                 }
                 Type argsType = subscription.Method.GetParameters()[1].ParameterType;
                 bool accepts = e == null ? !argsType.IsValueType : argsType.IsInstanceOfType(e);
-                if (accepts)
+                if (!accepts)
+                {
+                    continue;
+                }
+                if (subscription.Context == null || subscription.Thread == Thread.CurrentThread)
                 {
                     Builder.Invoke(subscription.Method, subscription.Subscriber, new[] { sender, e });
+                }
+                else
+                {
+                    subscription.Context.Send(state => Builder.Invoke(subscription.Method, subscription.Subscriber, new[] { sender, e }), null);
                 }
             }
         }
 
-        internal void AddSubscription(object subscriber, MethodInfo method)
+        internal void AddSubscription(object subscriber, MethodInfo method, ThreadOption threadOption)
         {
             if (method.GetParameters().Length != 2)
             {
                 throw new InvalidOperationException(string.Format(
                     "Subscriber '{0}.{1}' must take (object sender, EventArgs e).", method.DeclaringType, method.Name));
             }
-            _subscriptions.Add((subscriber, method));
+            SynchronizationContext context = threadOption != ThreadOption.UserInterface ? null
+                : SynchronizationContext.Current ?? new WindowsFormsSynchronizationContext();
+            _subscriptions.Add((subscriber, method, Thread.CurrentThread, context));
         }
     }
 }

@@ -157,8 +157,8 @@ namespace Microsoft.Practices.CompositeUI
     }
 
     /// <summary>
-    /// The thread a subscriber asks to be called on. This stand-in calls every subscriber
-    /// synchronously on the firing thread.
+    /// The thread a subscriber asks to be called on. This stand-in calls a user interface
+    /// subscriber on the thread that subscribed it and every other one on the firing thread.
     /// </summary>
     public enum ThreadOption
     {
