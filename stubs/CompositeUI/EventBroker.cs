@@ -72,17 +72,17 @@ namespace Microsoft.Practices.CompositeUI.EventBroker
                 }
                 Type argsType = subscription.Method.GetParameters()[1].ParameterType;
                 bool accepts = e == null ? !argsType.IsValueType : argsType.IsInstanceOfType(e);
-                if (!accepts)
+                if (accepts)
                 {
-                    continue;
-                }
-                if (subscription.Context == null || subscription.Thread == Thread.CurrentThread)
-                {
-                    Builder.Invoke(subscription.Method, subscription.Subscriber, new[] { sender, e });
-                }
-                else
-                {
-                    subscription.Context.Send(state => Builder.Invoke(subscription.Method, subscription.Subscriber, new[] { sender, e }), null);
+                    SendOrPostCallback call = state => Builder.Invoke(subscription.Method, subscription.Subscriber, new[] { sender, e });
+                    if (subscription.Context == null || subscription.Thread == Thread.CurrentThread)
+                    {
+                        call(null);
+                    }
+                    else
+                    {
+                        subscription.Context.Send(call, null);
+                    }
                 }
             }
         }
